@@ -1,3 +1,4 @@
+using ActiveXClient.libs;
 using System;
 using System.ComponentModel;
 using System.Data;
