@@ -192,5 +192,7 @@ namespace ActiveXClient
             this.ResumeLayout(false);
 
         }
+
+        private AxgrproLib.AxGRPrintViewer axGRPrintViewer;
     }
 }
