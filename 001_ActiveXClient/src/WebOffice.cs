@@ -136,6 +136,13 @@ namespace ActiveXClient
         }
         #endregion
 
+        #region 工作记录
+        private void AppendWorkRecord(string WorkRecord)
+        {
+            this.axWebOffice.SetDocVariable("WorkRecord", WorkRecord, 0);//工作记录写入文档变量，随文档保存
+        }
+        #endregion
+
         #region 接受修订
         private void AcceptTrackRevisions(string Type)
         {

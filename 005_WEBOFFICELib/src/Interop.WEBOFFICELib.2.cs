@@ -13,6 +13,11 @@ namespace WEBOFFICELib
     public interface _DWebOffice
     {
         /// <summary>
+        /// Type code of the open document: 11 Word, 12 Excel, 13 PowerPoint, 21 WPS.
+        /// </summary>
+        [DispId(1)]
+        int DocType { [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        /// <summary>
         /// PreserveSig means HRESULTs are not turned into exceptions by this declaration; the int
         /// or short results are the control's own return values and callers must check them. The
         /// returned document object is an IDispatch reference that the caller holds until released.

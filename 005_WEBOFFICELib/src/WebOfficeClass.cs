@@ -57,6 +57,8 @@ namespace WEBOFFICELib
         public virtual extern int DelSeal(int lFlag);
         [DispId(0x31), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern short DeleteFile([MarshalAs(UnmanagedType.BStr)] string strFilePath);
+        [DispId(1)]
+        public virtual extern int DocType { [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
         [DispId(0x43), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern short DownLoadFile([MarshalAs(UnmanagedType.BStr)] string strHttpFileURL, [MarshalAs(UnmanagedType.BStr)] string strLocalFilePath, [MarshalAs(UnmanagedType.BStr)] string strTitle, [MarshalAs(UnmanagedType.BStr)] string strFileType);
         /// <summary>
