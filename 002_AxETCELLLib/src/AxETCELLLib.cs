@@ -788,47 +788,4 @@ namespace AxETCELLLib
         }
         #endregion
     }
-    
-    /// <summary>
-    /// In every raise from AxEtCellEventMulticaster, sender is the hosting AxEtCell control.
-    /// </summary>
-    public delegate void _DEtCellEvents_OnAfterETCompleteEventHandler(object sender, _DEtCellEvents_OnAfterETCompleteEvent e);
-
-    public delegate void _DEtCellEvents_OnChartClickedEventHandler(object sender, _DEtCellEvents_OnChartClickedEvent e);
-
-    public delegate void _DEtCellEvents_OnClickEventHandler(object sender, _DEtCellEvents_OnClickEvent e);
-
-    public delegate void _DEtCellEvents_OnClickedAliasCellButtonEventHandler(object sender, _DEtCellEvents_OnClickedAliasCellButtonEvent e);
-
-    public delegate void _DEtCellEvents_OnClickedFieldCellButtonEventHandler(object sender, _DEtCellEvents_OnClickedFieldCellButtonEvent e);
-
-    public delegate void _DEtCellEvents_OnContextMenuEventHandler(object sender, _DEtCellEvents_OnContextMenuEvent e);
-
-    public delegate void _DEtCellEvents_OnDblClickEventHandler(object sender, _DEtCellEvents_OnDblClickEvent e);
-
-    public delegate void _DEtCellEvents_OnExitAliasCellEditEventHandler(object sender, _DEtCellEvents_OnExitAliasCellEditEvent e);
-
-    public delegate void _DEtCellEvents_OnExitEditEventHandler(object sender, _DEtCellEvents_OnExitEditEvent e);
-
-    public delegate void _DEtCellEvents_OnExitFieldCellEditEventHandler(object sender, _DEtCellEvents_OnExitFieldCellEditEvent e);
-
-    public delegate void _DEtCellEvents_OnFileOpenedEventHandler(object sender, _DEtCellEvents_OnFileOpenedEvent e);
-
-    public delegate void _DEtCellEvents_OnFocusAliasCellEventHandler(object sender, _DEtCellEvents_OnFocusAliasCellEvent e);
-
-    public delegate void _DEtCellEvents_OnFocusCellEventHandler(object sender, _DEtCellEvents_OnFocusCellEvent e);
-
-    public delegate void _DEtCellEvents_OnFocusFieldCellEventHandler(object sender, _DEtCellEvents_OnFocusFieldCellEvent e);
-
-    public delegate void _DEtCellEvents_OnImageClickedEventHandler(object sender, _DEtCellEvents_OnImageClickedEvent e);
-
-    public delegate void _DEtCellEvents_OnInComboBoxChangedEventHandler(object sender, _DEtCellEvents_OnInComboBoxChangedEvent e);
-
-    public delegate void _DEtCellEvents_OnInPlaceButtonClickedEventHandler(object sender, _DEtCellEvents_OnInPlaceButtonClickedEvent e);
-
-    public delegate void _DEtCellEvents_OnKeyDownAliasCellEventHandler(object sender, _DEtCellEvents_OnKeyDownAliasCellEvent e);
-
-    public delegate void _DEtCellEvents_OnKeyDownEventHandler(object sender, _DEtCellEvents_OnKeyDownEvent e);
-
-    public delegate void _DEtCellEvents_OnKeyDownFieldCellEventHandler(object sender, _DEtCellEvents_OnKeyDownFieldCellEvent e);
 }

@@ -82,4 +82,30 @@ namespace WEBOFFICELib
         /// </summary>
         custColorCount = 14,
     }
+
+    /// <summary>
+    /// Managed view of the control's events; each add_/remove_ pair is served by
+    /// _DWebOfficeEvents_EventProvider, which advises one sink helper per delegate.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DWebOfficeEvents), typeof(_DWebOfficeEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _DWebOfficeEvents_Event
+    {
+        void add_NotifyCtrlReady(_DWebOfficeEvents_NotifyCtrlReadyEventHandler NotifyCtrlReadyDelegate);
+        void remove_NotifyCtrlReady(_DWebOfficeEvents_NotifyCtrlReadyEventHandler NotifyCtrlReadyDelegate);
+        void add_NotifyToolBarClick(_DWebOfficeEvents_NotifyToolBarClickEventHandler NotifyToolBarClickDelegate);
+        void remove_NotifyToolBarClick(_DWebOfficeEvents_NotifyToolBarClickEventHandler NotifyToolBarClickDelegate);
+        void add_NotifyWordEvent(_DWebOfficeEvents_NotifyWordEventEventHandler NotifyWordEventDelegate);
+        void remove_NotifyWordEvent(_DWebOfficeEvents_NotifyWordEventEventHandler NotifyWordEventDelegate);
+    }
+
+    /// <summary>
+    /// Coclass interface of the control: the default dispatch interface plus its events.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("4B24BFBC-F9DD-46B8-A1A2-25133F482478")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(WebOfficeClass))]
+    public interface WebOffice : _DWebOffice, _DWebOfficeEvents_Event
+    {
+    }
 }

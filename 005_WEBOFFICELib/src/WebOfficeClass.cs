@@ -287,5 +287,19 @@ namespace WEBOFFICELib
         /// </summary>
         [DispId(0x6c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int SetFieldShowInfo([MarshalAs(UnmanagedType.BStr)] string strFieldName, [MarshalAs(UnmanagedType.BStr)] string strFieldToName, [MarshalAs(UnmanagedType.BStr)] string strFieldShowName, int lFieldFlag, [MarshalAs(UnmanagedType.BStr)] string strItemsValue, [MarshalAs(UnmanagedType.BStr)] string strItemTipsValue);
+
+        // Events
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_NotifyCtrlReady(_DWebOfficeEvents_NotifyCtrlReadyEventHandler NotifyCtrlReadyDelegate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_NotifyCtrlReady(_DWebOfficeEvents_NotifyCtrlReadyEventHandler NotifyCtrlReadyDelegate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_NotifyToolBarClick(_DWebOfficeEvents_NotifyToolBarClickEventHandler NotifyToolBarClickDelegate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_NotifyToolBarClick(_DWebOfficeEvents_NotifyToolBarClickEventHandler NotifyToolBarClickDelegate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_NotifyWordEvent(_DWebOfficeEvents_NotifyWordEventEventHandler NotifyWordEventDelegate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_NotifyWordEvent(_DWebOfficeEvents_NotifyWordEventEventHandler NotifyWordEventDelegate);
     }
 }

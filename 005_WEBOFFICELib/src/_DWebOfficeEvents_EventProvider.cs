@@ -185,7 +185,17 @@ internal sealed partial class _DWebOfficeEvents_EventProvider : _DWebOfficeEvent
   }
   public void Dispose()
   {
-    Finalize();
+    lock (this)
+    {
+        if (m_ConnectionPoint != null)
+        {
+          foreach (_DWebOfficeEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+          Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+    }
     GC.SuppressFinalize(this);
   }
 }

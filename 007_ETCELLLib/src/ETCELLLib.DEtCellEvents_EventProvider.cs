@@ -25,9 +25,19 @@ namespace ETCELLLib {
 
         public void Dispose() 
         { 
-            Finalize(); 
-            // Once Finalize has run here, the runtime does not need to call the finalizer for this
-            // object again.
+            lock (this) 
+            { 
+                if (m_ConnectionPoint != null) 
+                { 
+                    foreach (_DEtCellEvents_SinkHelper tempSinkHelper in m_aEventSinkHelpers) 
+                        m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie); 
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint); 
+                    m_ConnectionPoint = null; 
+                    m_aEventSinkHelpers = null; 
+                } 
+            } 
+            // Once the connections are released here, the runtime does not need to call the
+            // finalizer for this object again.
             System.GC.SuppressFinalize(this); 
         } 
         #endregion 

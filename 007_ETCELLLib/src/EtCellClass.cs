@@ -918,5 +918,147 @@ namespace ETCELLLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x7c)]
         public virtual extern bool UnMergedAliasCell([MarshalAs(UnmanagedType.BStr), In] string sAliasName);
+
+        // Properties
+        [DispId(1)]
+        public virtual extern string FileName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(2)]
+        public virtual extern bool CanSizeRow { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(3)]
+        public virtual extern bool CanSizeCol { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(4)]
+        public virtual extern bool Ruler { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(5)]
+        public virtual extern short Rows { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(6)]
+        public virtual extern short Cols { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(7)]
+        public virtual extern short NotScrollRows { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(8)]
+        public virtual extern short NotScrollCols { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(9)]
+        public virtual extern string Script { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(10)]
+        public virtual extern bool PrintCellBackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0xb)]
+        public virtual extern bool FixedCellSelect { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0xc)]
+        public virtual extern bool MultiSelect { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0xd)]
+        public virtual extern string PrintHeaderText { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0xe)]
+        public virtual extern bool PrintHeaderLine { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0xf)]
+        public virtual extern string PrintFooterText { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x10)]
+        public virtual extern bool PrintFooterLine { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x11)]
+        public virtual extern bool PrintPageNo { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x12)]
+        public virtual extern bool PrintEtCellBackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x13)]
+        public virtual extern bool DatabaseActive { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(20)]
+        public virtual extern string ConnectionString { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x15)]
+        public virtual extern string DatabaseTableName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x16)]
+        public virtual extern bool Border3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x17)]
+        public virtual extern bool ReadOnly { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x18)]
+        public virtual extern bool RunStartScript { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x19)]
+        public virtual extern string DefaultLibFileName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x1a)]
+        public virtual extern bool PrintDirectH { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x1b)]
+        public virtual extern bool PrintFullPage { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x1c)]
+        public virtual extern short FocusCellShape { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(30)]
+        public virtual extern stdole.StdFont DefaultFont { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        // Events
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnExitEdit(_DEtCellEvents_OnExitEditEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnExitEdit(_DEtCellEvents_OnExitEditEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnFocusCell(_DEtCellEvents_OnFocusCellEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnFocusCell(_DEtCellEvents_OnFocusCellEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnFileOpened(_DEtCellEvents_OnFileOpenedEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnFileOpened(_DEtCellEvents_OnFileOpenedEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnInPlaceButtonClicked(_DEtCellEvents_OnInPlaceButtonClickedEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnInPlaceButtonClicked(_DEtCellEvents_OnInPlaceButtonClickedEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyDown(_DEtCellEvents_OnKeyDownEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyDown(_DEtCellEvents_OnKeyDownEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnExitAliasCellEdit(_DEtCellEvents_OnExitAliasCellEditEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnExitAliasCellEdit(_DEtCellEvents_OnExitAliasCellEditEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnExitFieldCellEdit(_DEtCellEvents_OnExitFieldCellEditEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnExitFieldCellEdit(_DEtCellEvents_OnExitFieldCellEditEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnFocusAliasCell(_DEtCellEvents_OnFocusAliasCellEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnFocusAliasCell(_DEtCellEvents_OnFocusAliasCellEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnFocusFieldCell(_DEtCellEvents_OnFocusFieldCellEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnFocusFieldCell(_DEtCellEvents_OnFocusFieldCellEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClickedAliasCellButton(_DEtCellEvents_OnClickedAliasCellButtonEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClickedAliasCellButton(_DEtCellEvents_OnClickedAliasCellButtonEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClickedFieldCellButton(_DEtCellEvents_OnClickedFieldCellButtonEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClickedFieldCellButton(_DEtCellEvents_OnClickedFieldCellButtonEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnImageClicked(_DEtCellEvents_OnImageClickedEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnImageClicked(_DEtCellEvents_OnImageClickedEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnChartClicked(_DEtCellEvents_OnChartClickedEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnChartClicked(_DEtCellEvents_OnChartClickedEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyDownAliasCell(_DEtCellEvents_OnKeyDownAliasCellEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyDownAliasCell(_DEtCellEvents_OnKeyDownAliasCellEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyDownFieldCell(_DEtCellEvents_OnKeyDownFieldCellEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyDownFieldCell(_DEtCellEvents_OnKeyDownFieldCellEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnInComboBoxChanged(_DEtCellEvents_OnInComboBoxChangedEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnInComboBoxChanged(_DEtCellEvents_OnInComboBoxChangedEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDblClick(_DEtCellEvents_OnDblClickEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDblClick(_DEtCellEvents_OnDblClickEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClick(_DEtCellEvents_OnClickEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClick(_DEtCellEvents_OnClickEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnContextMenu(_DEtCellEvents_OnContextMenuEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnContextMenu(_DEtCellEvents_OnContextMenuEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnAfterETComplete(_DEtCellEvents_OnAfterETCompleteEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnAfterETComplete(_DEtCellEvents_OnAfterETCompleteEventHandler h);
     }
 }

@@ -145,4 +145,46 @@ namespace ETCELLLib
 
 	[ComVisible(false)]
 	public delegate void IWinTableDispatchEvents_OnAfterETCompleteEventHandler(short nETFirstRow, short nETLastRow, short nETCount);
+
+	/// <summary>
+	/// Managed view of the dispatch events, served by IWinTableDispatchEvents_EventProvider.
+	/// </summary>
+	[ComEventInterface(typeof(IWinTableDispatchEvents), typeof(IWinTableDispatchEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface IWinTableDispatchEvents_Event
+	{
+		void add_OnExitEdit(IWinTableDispatchEvents_OnExitEditEventHandler value);
+		void remove_OnExitEdit(IWinTableDispatchEvents_OnExitEditEventHandler value);
+		void add_OnExitAliasCellEdit(IWinTableDispatchEvents_OnExitAliasCellEditEventHandler value);
+		void remove_OnExitAliasCellEdit(IWinTableDispatchEvents_OnExitAliasCellEditEventHandler value);
+		void add_OnExitFieldCellEdit(IWinTableDispatchEvents_OnExitFieldCellEditEventHandler value);
+		void remove_OnExitFieldCellEdit(IWinTableDispatchEvents_OnExitFieldCellEditEventHandler value);
+		void add_OnFocusCell(IWinTableDispatchEvents_OnFocusCellEventHandler value);
+		void remove_OnFocusCell(IWinTableDispatchEvents_OnFocusCellEventHandler value);
+		void add_OnFocusAliasCell(IWinTableDispatchEvents_OnFocusAliasCellEventHandler value);
+		void remove_OnFocusAliasCell(IWinTableDispatchEvents_OnFocusAliasCellEventHandler value);
+		void add_OnFocusFieldCell(IWinTableDispatchEvents_OnFocusFieldCellEventHandler value);
+		void remove_OnFocusFieldCell(IWinTableDispatchEvents_OnFocusFieldCellEventHandler value);
+		void add_OnKeyDown(IWinTableDispatchEvents_OnKeyDownEventHandler value);
+		void remove_OnKeyDown(IWinTableDispatchEvents_OnKeyDownEventHandler value);
+		void add_OnKeyDownAliasCell(IWinTableDispatchEvents_OnKeyDownAliasCellEventHandler value);
+		void remove_OnKeyDownAliasCell(IWinTableDispatchEvents_OnKeyDownAliasCellEventHandler value);
+		void add_OnKeyDownFieldCell(IWinTableDispatchEvents_OnKeyDownFieldCellEventHandler value);
+		void remove_OnKeyDownFieldCell(IWinTableDispatchEvents_OnKeyDownFieldCellEventHandler value);
+		void add_OnInPlaceButtonClicked(IWinTableDispatchEvents_OnInPlaceButtonClickedEventHandler value);
+		void remove_OnInPlaceButtonClicked(IWinTableDispatchEvents_OnInPlaceButtonClickedEventHandler value);
+		void add_OnClickedAliasCellButton(IWinTableDispatchEvents_OnClickedAliasCellButtonEventHandler value);
+		void remove_OnClickedAliasCellButton(IWinTableDispatchEvents_OnClickedAliasCellButtonEventHandler value);
+		void add_OnClickedFieldCellButton(IWinTableDispatchEvents_OnClickedFieldCellButtonEventHandler value);
+		void remove_OnClickedFieldCellButton(IWinTableDispatchEvents_OnClickedFieldCellButtonEventHandler value);
+		void add_OnInComboBoxChanged(IWinTableDispatchEvents_OnInComboBoxChangedEventHandler value);
+		void remove_OnInComboBoxChanged(IWinTableDispatchEvents_OnInComboBoxChangedEventHandler value);
+		void add_OnDblClick(IWinTableDispatchEvents_OnDblClickEventHandler value);
+		void remove_OnDblClick(IWinTableDispatchEvents_OnDblClickEventHandler value);
+		void add_OnClick(IWinTableDispatchEvents_OnClickEventHandler value);
+		void remove_OnClick(IWinTableDispatchEvents_OnClickEventHandler value);
+		void add_OnContextMenu(IWinTableDispatchEvents_OnContextMenuEventHandler value);
+		void remove_OnContextMenu(IWinTableDispatchEvents_OnContextMenuEventHandler value);
+		void add_OnAfterETComplete(IWinTableDispatchEvents_OnAfterETCompleteEventHandler value);
+		void remove_OnAfterETComplete(IWinTableDispatchEvents_OnAfterETCompleteEventHandler value);
+	}
 }

@@ -782,8 +782,16 @@ namespace ETCELLLib {
         }
 
         public void Dispose() {
-            Finalize();
-            // Finalization has already been run by the line above, so the collector is told not to
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (IWinTableDispatchEvents_SinkHelper tempSinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            // The cleanup has already run above, so the collector is told not to
             // run it a second time.
             System.GC.SuppressFinalize(this);
         }

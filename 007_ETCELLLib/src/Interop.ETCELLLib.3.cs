@@ -580,4 +580,64 @@ namespace ETCELLLib
         short nETFirstRow, 
         short nETLastRow, 
         short nETCount);
+    
+    /// <summary>
+    /// Managed view of the grid's events: each add_/remove_ pair is served by
+    /// _DEtCellEvents_EventProvider, which advises one sink helper per handler.
+    /// </summary>
+    [ComEventInterface(typeof(_DEtCellEvents), typeof(_DEtCellEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DEtCellEvents_Event
+    {
+        void add_OnExitEdit(_DEtCellEvents_OnExitEditEventHandler h);
+        void remove_OnExitEdit(_DEtCellEvents_OnExitEditEventHandler h);
+        void add_OnFocusCell(_DEtCellEvents_OnFocusCellEventHandler h);
+        void remove_OnFocusCell(_DEtCellEvents_OnFocusCellEventHandler h);
+        void add_OnFileOpened(_DEtCellEvents_OnFileOpenedEventHandler h);
+        void remove_OnFileOpened(_DEtCellEvents_OnFileOpenedEventHandler h);
+        void add_OnInPlaceButtonClicked(_DEtCellEvents_OnInPlaceButtonClickedEventHandler h);
+        void remove_OnInPlaceButtonClicked(_DEtCellEvents_OnInPlaceButtonClickedEventHandler h);
+        void add_OnKeyDown(_DEtCellEvents_OnKeyDownEventHandler h);
+        void remove_OnKeyDown(_DEtCellEvents_OnKeyDownEventHandler h);
+        void add_OnExitAliasCellEdit(_DEtCellEvents_OnExitAliasCellEditEventHandler h);
+        void remove_OnExitAliasCellEdit(_DEtCellEvents_OnExitAliasCellEditEventHandler h);
+        void add_OnExitFieldCellEdit(_DEtCellEvents_OnExitFieldCellEditEventHandler h);
+        void remove_OnExitFieldCellEdit(_DEtCellEvents_OnExitFieldCellEditEventHandler h);
+        void add_OnFocusAliasCell(_DEtCellEvents_OnFocusAliasCellEventHandler h);
+        void remove_OnFocusAliasCell(_DEtCellEvents_OnFocusAliasCellEventHandler h);
+        void add_OnFocusFieldCell(_DEtCellEvents_OnFocusFieldCellEventHandler h);
+        void remove_OnFocusFieldCell(_DEtCellEvents_OnFocusFieldCellEventHandler h);
+        void add_OnClickedAliasCellButton(_DEtCellEvents_OnClickedAliasCellButtonEventHandler h);
+        void remove_OnClickedAliasCellButton(_DEtCellEvents_OnClickedAliasCellButtonEventHandler h);
+        void add_OnClickedFieldCellButton(_DEtCellEvents_OnClickedFieldCellButtonEventHandler h);
+        void remove_OnClickedFieldCellButton(_DEtCellEvents_OnClickedFieldCellButtonEventHandler h);
+        void add_OnImageClicked(_DEtCellEvents_OnImageClickedEventHandler h);
+        void remove_OnImageClicked(_DEtCellEvents_OnImageClickedEventHandler h);
+        void add_OnChartClicked(_DEtCellEvents_OnChartClickedEventHandler h);
+        void remove_OnChartClicked(_DEtCellEvents_OnChartClickedEventHandler h);
+        void add_OnKeyDownAliasCell(_DEtCellEvents_OnKeyDownAliasCellEventHandler h);
+        void remove_OnKeyDownAliasCell(_DEtCellEvents_OnKeyDownAliasCellEventHandler h);
+        void add_OnKeyDownFieldCell(_DEtCellEvents_OnKeyDownFieldCellEventHandler h);
+        void remove_OnKeyDownFieldCell(_DEtCellEvents_OnKeyDownFieldCellEventHandler h);
+        void add_OnInComboBoxChanged(_DEtCellEvents_OnInComboBoxChangedEventHandler h);
+        void remove_OnInComboBoxChanged(_DEtCellEvents_OnInComboBoxChangedEventHandler h);
+        void add_OnDblClick(_DEtCellEvents_OnDblClickEventHandler h);
+        void remove_OnDblClick(_DEtCellEvents_OnDblClickEventHandler h);
+        void add_OnClick(_DEtCellEvents_OnClickEventHandler h);
+        void remove_OnClick(_DEtCellEvents_OnClickEventHandler h);
+        void add_OnContextMenu(_DEtCellEvents_OnContextMenuEventHandler h);
+        void remove_OnContextMenu(_DEtCellEvents_OnContextMenuEventHandler h);
+        void add_OnAfterETComplete(_DEtCellEvents_OnAfterETCompleteEventHandler h);
+        void remove_OnAfterETComplete(_DEtCellEvents_OnAfterETCompleteEventHandler h);
+    }
+    
+    /// <summary>
+    /// Coclass interface of the grid: the default dispatch interface plus its events.
+    /// </summary>
+    [ComImport()]
+    [Guid("DCEE00FB-0112-480E-BE72-C22279E91853")]
+    [CoClass(typeof(EtCellClass))]
+    public interface EtCell : _DEtCell, _DEtCellEvents_Event
+    {
+    }
 }

@@ -10,6 +10,64 @@ namespace ETCELLLib
     [ComImport, Guid("DCEE00FB-0112-480E-BE72-C22279E91853"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DEtCell
     {
+        [DispId(1)]
+        string FileName { get; set; }
+        [DispId(2)]
+        bool CanSizeRow { get; set; }
+        [DispId(3)]
+        bool CanSizeCol { get; set; }
+        [DispId(4)]
+        bool Ruler { get; set; }
+        [DispId(5)]
+        short Rows { get; set; }
+        [DispId(6)]
+        short Cols { get; set; }
+        [DispId(7)]
+        short NotScrollRows { get; set; }
+        [DispId(8)]
+        short NotScrollCols { get; set; }
+        [DispId(9)]
+        string Script { get; set; }
+        [DispId(10)]
+        bool PrintCellBackColor { get; set; }
+        [DispId(0xb)]
+        bool FixedCellSelect { get; set; }
+        [DispId(0xc)]
+        bool MultiSelect { get; set; }
+        [DispId(0xd)]
+        string PrintHeaderText { get; set; }
+        [DispId(0xe)]
+        bool PrintHeaderLine { get; set; }
+        [DispId(0xf)]
+        string PrintFooterText { get; set; }
+        [DispId(0x10)]
+        bool PrintFooterLine { get; set; }
+        [DispId(0x11)]
+        bool PrintPageNo { get; set; }
+        [DispId(0x12)]
+        bool PrintEtCellBackColor { get; set; }
+        [DispId(0x13)]
+        bool DatabaseActive { get; set; }
+        [DispId(20)]
+        string ConnectionString { get; set; }
+        [DispId(0x15)]
+        string DatabaseTableName { get; set; }
+        [DispId(0x16)]
+        bool Border3D { get; set; }
+        [DispId(0x17)]
+        bool ReadOnly { get; set; }
+        [DispId(0x18)]
+        bool RunStartScript { get; set; }
+        [DispId(0x19)]
+        string DefaultLibFileName { get; set; }
+        [DispId(0x1a)]
+        bool PrintDirectH { get; set; }
+        [DispId(0x1b)]
+        bool PrintFullPage { get; set; }
+        [DispId(0x1c)]
+        short FocusCellShape { get; set; }
+        [DispId(30)]
+        stdole.StdFont DefaultFont { get; set; }
         /// <summary>
         /// DispIds in this interface are written partly in hex and partly in decimal (40, 50, 60
         /// ...); 40 equals 0x28 and 50 equals 0x32, so the sequence runs on without gaps or
