@@ -1,0 +1,74 @@
+using ActiveXClient.libs;
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace ActiveXClient
+{
+    public partial class BillingPrint : Form
+    {
+        public DataRow DR
+        {
+            get { return _DataRow; }
+            set { _DataRow = value; }
+        }
+        public WebSocket webSocket { get; set; }
+        private DataRow _DataRow;
+        public BillingPrint()
+        {
+            this.InitializeComponent();
+        }
+
+        private void BillingPrint_Load(object sender, EventArgs e)
+        {
+            Load_Data();
+        }
+
+        public void Load_Data()
+        {
+            try
+            {
+                string PrintCellDataURL = DR["PrintCellDataURL"].ToString();
+                string strXML = BillingSign.XmlFileToString(PrintCellDataURL);
+
+                string printType = DR["printType"].ToString();
+                if (!string.IsNullOrEmpty(strXML))
+                {
+                    LogText.AppendText("\n 单据打印传入xml");
+                    LogText.AppendText("\n" + strXML);
+                    string result = axBspx1.OperateDiskX(printType, strXML);
+                    LogText.AppendText("\n 单据打印返回结果");
+                    LogText.AppendText("\n" + result);
+
+                    DataSet retDS = XmlToDataSet(result);
+                    DataTable retDT = retDS.Tables["body"];
+                    string ReturnCode = retDT.Rows[0]["returncode"].ToString();
+                    string ReturnMsg = retDT.Rows[0]["returnmsg"].ToString();
+                    string jsonStr = "{\"ReturnCode\":\"" + ReturnCode + "\",\"ReturnMsg\":\"" + ReturnMsg + "\"}";
+                    webSocket.SendMessage(jsonStr);
+                }
+            }
+            catch (Exception ex)
+            {
+
+            }
+        }
+
+        /// XML字符串转化为DataSet     
+        /// <param name="xmlStr">xmlstr</param> 
+        /// <returns></returns>  
+        private DataSet XmlToDataSet(string xmlStr)
+        {
+            DataSet xmlDS = new DataSet();
+            // 用xml字符串初始化XmlTextReader实例，作为DataSet的数据源
+            using (XmlTextReader reader = new XmlTextReader(new StringReader(xmlStr)))
+            {
+                reader.XmlResolver = null;
+                xmlDS.ReadXml(reader);
+            }
+            return xmlDS;
+        }
+    }
+}
