@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using System.Xml;
 
 namespace ActiveXClient
 {
@@ -42,7 +41,8 @@ namespace ActiveXClient
                     LogText.AppendText("\n 单据打印返回结果");
                     LogText.AppendText("\n" + result);
 
-                    DataSet retDS = XmlToDataSet(result);
+                    DataSet retDS = new DataSet();
+                    retDS.ReadXml(new StringReader(result));
                     DataTable retDT = retDS.Tables["body"];
                     string ReturnCode = retDT.Rows[0]["returncode"].ToString();
                     string ReturnMsg = retDT.Rows[0]["returnmsg"].ToString();
@@ -54,21 +54,6 @@ namespace ActiveXClient
             {
 
             }
-        }
-
-        /// XML字符串转化为DataSet     
-        /// <param name="xmlStr">xmlstr</param> 
-        /// <returns></returns>  
-        private DataSet XmlToDataSet(string xmlStr)
-        {
-            DataSet xmlDS = new DataSet();
-            // 用xml字符串初始化XmlTextReader实例，作为DataSet的数据源
-            using (XmlTextReader reader = new XmlTextReader(new StringReader(xmlStr)))
-            {
-                reader.XmlResolver = null;
-                xmlDS.ReadXml(reader);
-            }
-            return xmlDS;
         }
     }
 }
