@@ -19,7 +19,7 @@ namespace ActiveXClient.Tests
         public void StartOpensTheWindowListensAndRegistersAutoRun()
         {
             Assert.Equal("控件服务中心", service.Ui(() => service.Server.Text));
-            Assert.True(service.Ui(() => service.Server.Visible));
+            Assert.True(service.Shown);
             Assert.Contains("WebSocket服务已启动，监听：127.0.0.1:", service.Log);
             service.Connect().Dispose();
             object run = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Run", "ActiveXClient", null);
@@ -48,7 +48,10 @@ namespace ActiveXClient.Tests
             Assert.True(icon.Visible);
             Assert.NotNull(icon.Icon);
             Assert.False(service.Ui(() => service.Server.ShowInTaskbar));
-            service.Ui(() => { service.Server.ShowInTaskbar = true; service.Server.Show(); service.Server.WindowState = FormWindowState.Normal; return 0; });
+            //窗口留在托盘中，服务照常接收消息
+            using (var ws = service.Connect())
+                Service.Send(ws, "0001<Params><Type>0</Type></Params>");
+            Service.Until(() => service.Log.Contains("消息内容：<Params><Type>0</Type></Params>") ? "" : null);
         }
     }
 }

@@ -21,6 +21,9 @@ namespace ActiveXClient.Tests
     {
         public ActiveXServer Server { get; private set; }
 
+        /// <summary>窗口启动后是否显示了出来。</summary>
+        public bool Shown { get; private set; }
+
         public Service()
         {
             //开机自启项由服务启动时写入
@@ -30,7 +33,7 @@ namespace ActiveXClient.Tests
             Thread ui = new Thread(() =>
             {
                 Server = new ActiveXServer();
-                Server.Load += (s, e) => loaded.Set();
+                Server.Shown += (s, e) => { Shown = Server.Visible; loaded.Set(); };
                 Application.Run(Server);
             });
             ui.SetApartmentState(ApartmentState.STA);
@@ -96,6 +99,23 @@ namespace ActiveXClient.Tests
                 Thread.Sleep(100);
             }
             throw new TimeoutException();
+        }
+
+        /// <summary>ActiveX 宿主所画的文字：其替身控件的 ToString()。</summary>
+        public string Ocx(Form form, string name)
+        {
+            return Ui(() =>
+            {
+                Control host = form.Controls.Find(name, true)[0];
+                object ocx = host.GetType().BaseType.GetField("instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(host);
+                return ocx.ToString();
+            });
+        }
+
+        /// <summary>网页收到的 JSON 中某一项。</summary>
+        public static string Json(string json, string key)
+        {
+            return System.Text.RegularExpressions.Regex.Match(json, "\"" + key + "\":\"([^\"]*)\"").Groups[1].Value;
         }
 
         public static string Temp(string name, string text)
