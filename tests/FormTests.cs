@@ -91,5 +91,19 @@ namespace ActiveXClient.Tests
                 Close(form);
             }
         }
+
+        [Fact]
+        public void WrappersRefuseCallsBeforeTheirControlExists()
+        {
+            var calls = new System.Action[]
+            {
+                () => new AxCyreNix.AxBELNEZO_SKSCX().Operate("<business/>"),
+                () => new AxBSPXLib.AxBspx().OperateDiskX("1", "<business/>"),
+                () => new AxWEBOFFICELib.AxWebOffice().LoadOriginalFile("", "doc"),
+                () => new AxETCELLLib.AxEtCell().OpenDoc("a.txt"),
+            };
+            foreach (var call in calls)
+                Assert.Equal("InvalidActiveXStateException", Assert.ThrowsAny<System.Exception>(call).GetType().Name);
+        }
     }
 }
