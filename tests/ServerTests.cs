@@ -52,6 +52,11 @@ namespace ActiveXClient.Tests
             using (var ws = service.Connect())
                 Service.Send(ws, "0001<Params><Type>0</Type></Params>");
             Service.Until(() => service.Log.Contains("消息内容：<Params><Type>0</Type></Params>") ? "" : null);
+            //双击托盘图标，窗口回来
+            service.Ui(() => typeof(NotifyIcon).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(icon, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) }));
+            Assert.True(service.Ui(() => service.Server.Visible && service.Server.ShowInTaskbar));
+            Assert.Equal(FormWindowState.Normal, service.Ui(() => service.Server.WindowState));
         }
     }
 }

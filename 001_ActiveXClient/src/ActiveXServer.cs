@@ -107,10 +107,10 @@ namespace ActiveXClient
             }
         }
 
-        //鼠标双击事件，为了将处于最小化的窗口显示出来
+        //鼠标双击事件，为了将隐藏在托盘中的窗口显示出来
         private void NotifyIcon_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            if (this.WindowState == FormWindowState.Minimized)
+            if (!this.Visible)
             {
                 this.Show();
                 this.WindowState = FormWindowState.Normal;

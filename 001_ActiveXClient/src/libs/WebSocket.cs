@@ -18,6 +18,7 @@ namespace ActiveXClient.libs
         private readonly ActiveXServer form;
         private readonly object handling = new object();
         private System.Net.WebSockets.WebSocket connection; //正在处理其消息的连接
+        private static TcpListener listener; //Mono 重建窗口句柄时会再次触发 Load，端口只监听一次
 
         /// <summary>消息类型：消息的前四个字符，如 0001 为控件命令</summary>
         public string MessageType { get; private set; }
@@ -33,8 +34,10 @@ namespace ActiveXClient.libs
         //开始监听配置的端口
         public void StartListen()
         {
+            if (listener != null)
+                return;
             int port = Convert.ToInt32(new System.Configuration.AppSettingsReader().GetValue("socketport", typeof(string)));
-            TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+            listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             form.Log("WebSocket服务已启动，监听：127.0.0.1:" + port);
             Thread thread = new Thread(() =>
