@@ -112,10 +112,10 @@ namespace ActiveXClient
         {
             if (!this.Visible)
             {
-                this.Show();
                 this.WindowState = FormWindowState.Normal;
                 this.NotifyIcon.Visible = false;   //隐藏右下角图标
                 this.ShowInTaskbar = true;        //在任务栏显示窗口按钮
+                this.Show();
             }
         }
 
