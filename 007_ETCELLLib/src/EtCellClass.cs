@@ -369,7 +369,7 @@ namespace ETCELLLib
         /// GetFieldColStr.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x5c)]
+        [DispId(0x5b)]
         public virtual extern short GetFieldCount();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x99)]
@@ -407,7 +407,7 @@ namespace ETCELLLib
         /// Record count returned as a short, so counts above 32767 cannot be represented.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x5b)]
+        [DispId(0x5a)]
         public virtual extern short GetRecordCount();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x25)]
@@ -541,7 +541,7 @@ namespace ETCELLLib
         [DispId(0xde)]
         public virtual extern bool IsPageBreakRow(short row);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x5a)]
+        [DispId(0x5c)]
         public virtual extern bool IsRecordCell(short row, short col);
         /// <summary>
         /// All three credentials travel as BSTR strings, and the outcome is reported through the

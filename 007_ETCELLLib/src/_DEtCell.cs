@@ -224,15 +224,11 @@ namespace ETCELLLib
         string GetAliasCell([In, MarshalAs(UnmanagedType.BStr)] string sCellAlias);
         [DispId(0x59)]
         bool SetAliasCell([In, MarshalAs(UnmanagedType.BStr)] string sCellAlias, [In, MarshalAs(UnmanagedType.BStr)] string sCellValue);
-        /// <summary>
-        /// DispId 0x5b is declared before 90 (0x5a) here; order in this list does not matter for a
-        /// dispinterface, but every number must stay unique across the interface.
-        /// </summary>
-        [DispId(0x5b)]
-        short GetRecordCount();
-        [DispId(0x5c)]
-        short GetFieldCount();
         [DispId(90)]
+        short GetRecordCount();
+        [DispId(0x5b)]
+        short GetFieldCount();
+        [DispId(0x5c)]
         bool IsRecordCell(short row, short col);
         [DispId(0x5d)]
         bool IsBof();
