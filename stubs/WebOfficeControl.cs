@@ -2,7 +2,7 @@
 // 本机没有该控件；stubs/AxHost.cs 按 [Guid] 创建本类，窗口经 _DWebOffice 的调用按名称与参数类型转到这里，
 // 所以只有窗口用到的成员，参数类型与 _DWebOffice 相同。
 // LoadOriginalFile 从本地路径或 http 地址取回文件，名称为空时新建该类型的空文档；
-// HttpInit、HttpAddPostString、HttpAddPostCurrFile、HttpPost 把字段与当前文档以 multipart/form-data 真正 POST 到服务器，返回服务器的回答文本；
+// HttpInit、HttpAddPostString、HttpAddPostCurrFile、HttpPost 把字段与当前文档以 multipart/form-data 真正 POST 到服务器，返回服务器的回答文本，发送失败时返回空串；
 // 保护、痕迹用户、痕迹模式、修订显示、文档变量（工作记录）与隐藏菜单都是状态，由 ToString() 显示在控件区域。
 using System;
 using System.Collections.Generic;
@@ -108,7 +108,7 @@ namespace WEBOFFICELib
             return 1;
         }
 
-        /// <summary>发出自 HttpInit 起加入的字段，返回服务器回答的文本（出错状态也返回其正文）；连接失败时抛出异常。</summary>
+        /// <summary>发出自 HttpInit 起加入的字段，返回服务器回答的文本；连接失败或服务器答以出错状态时返回空串。</summary>
         public string HttpPost(string strHttpURL)
         {
             byte[] end = Encoding.ASCII.GetBytes("--" + boundary + "--\r\n");
@@ -119,20 +119,19 @@ namespace WEBOFFICELib
             request.ContentType = "multipart/form-data; boundary=" + boundary;
             request.ContentLength = body.Length;
             HttpInit();
-            using (Stream stream = request.GetRequestStream())
-                stream.Write(body, 0, body.Length);
-            WebResponse response;
             try
             {
-                response = request.GetResponse();
+                using (Stream stream = request.GetRequestStream())
+                    stream.Write(body, 0, body.Length);
+                using (WebResponse response = request.GetResponse())
+                using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+                    return reader.ReadToEnd();
             }
-            catch (WebException ex) when (ex.Response != null)
+            catch (WebException)
             {
-                response = ex.Response;
+                // 控件不向调用方抛异常，发送失败以空串表示
+                return "";
             }
-            using (response)
-            using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
-                return reader.ReadToEnd();
         }
 
         private void WritePart(string header, byte[] content)

@@ -69,6 +69,7 @@ namespace ActiveXClient.Tests
                 string never = Sign(ws, Service.Temp("void.xml", "<business id=\"10009\"><body><kpzdbs>k</kpzdbs><fplxdm>026</fplxdm><fpdm>1</fpdm><fphm>99999999</fphm></body></business>"), "2");
                 Assert.Equal("1", Service.Json(never, "ReturnCode"));
                 Assert.Equal("", Service.Json(never, "Zfrq"));
+                Assert.Equal("-1", Service.Json(Sign(ws, "/nonexistent/invoice.xml", "1"), "ReturnCode"));
             }
         }
 
@@ -91,6 +92,7 @@ namespace ActiveXClient.Tests
                 Assert.Equal("1", Service.Json(refused, "ReturnCode"));
                 Assert.Contains("body", Service.Json(refused, "ReturnMsg"));
                 Assert.Contains("单据打印返回结果", log);
+                Assert.Equal("-1", Service.Json(Send<BillingPrint>(ws, "2001", "/nonexistent/bill.xml", "7", out log), "ReturnCode"));
             }
         }
     }

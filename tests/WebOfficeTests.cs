@@ -92,7 +92,15 @@ namespace ActiveXClient.Tests
 
                 web.Answer = "error";
                 Assert.StartsWith("error|", Save(form));
-                service.Ui(() => { form.Close(); return 0; });
+
+                web.Answer = "ok";
+                WebOffice named = Open(web, "3", "会议纪要 第1&amp;2期#.doc");
+                Assert.StartsWith("保存成功|", Save(named));
+                Assert.Equal(new[] { "doc", "会议纪要 第1&2期#.doc", "7", "u01" }, web.Posts.Last().Key.Split('?')[1].Split('&').Select(p => Uri.UnescapeDataString(p.Split('=')[1])));
+
+                web.Dispose();
+                Assert.StartsWith("保存失败|", Save(form));
+                service.Ui(() => { form.Close(); named.Close(); return 0; });
             }
         }
     }

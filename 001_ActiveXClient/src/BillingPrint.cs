@@ -2,6 +2,7 @@ using ActiveXClient.libs;
 using System;
 using System.Data;
 using System.IO;
+using System.Web;
 using System.Windows.Forms;
 
 namespace ActiveXClient
@@ -46,13 +47,14 @@ namespace ActiveXClient
                     DataTable retDT = retDS.Tables["body"];
                     string ReturnCode = retDT.Rows[0]["returncode"].ToString();
                     string ReturnMsg = retDT.Rows[0]["returnmsg"].ToString();
-                    string jsonStr = "{\"ReturnCode\":\"" + ReturnCode + "\",\"ReturnMsg\":\"" + ReturnMsg + "\"}";
+                    string jsonStr = "{\"ReturnCode\":\"" + ReturnCode + "\",\"ReturnMsg\":\"" + HttpUtility.JavaScriptStringEncode(ReturnMsg) + "\"}";
                     webSocket.SendMessage(jsonStr);
                 }
             }
             catch (Exception ex)
             {
-
+                LogText.AppendText("\n" + ex.Message);
+                webSocket.SendMessage("{\"ReturnCode\":\"-1\",\"ReturnMsg\":\"" + HttpUtility.JavaScriptStringEncode(ex.Message) + "\"}");
             }
         }
     }

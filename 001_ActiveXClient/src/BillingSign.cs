@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Security;
+using System.Web;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -121,7 +122,7 @@ namespace ActiveXClient
                                 kprq = dataDT.Rows[0]["KPRQ"].ToString();
                             }
                         }
-                        string jsonStr = "{\"ReturnCode\":\"" + ReturnCode + "\",\"ReturnMsg\":\"" + ReturnMsg + "\",\"Fpdm\":\"" + fpdm + "\",\"Fphm\":\"" + fphm + "\",\"Kprq\":\"" + kprq + "\"}";
+                        string jsonStr = "{\"ReturnCode\":\"" + ReturnCode + "\",\"ReturnMsg\":\"" + HttpUtility.JavaScriptStringEncode(ReturnMsg) + "\",\"Fpdm\":\"" + fpdm + "\",\"Fphm\":\"" + fphm + "\",\"Kprq\":\"" + kprq + "\"}";
                         webSocket.SendMessage(jsonStr);
                     }
                     else if (printType == "2")
@@ -140,14 +141,15 @@ namespace ActiveXClient
                         string fpdm = dataDT.Rows[0]["fpdm"].ToString();
                         string fphm = dataDT.Rows[0]["fphm"].ToString();
                         string zfrq = dataDT.Rows[0]["zfrq"].ToString();
-                        string jsonStr = "{\"ReturnCode\":\"" + ReturnCode + "\",\"ReturnMsg\":\"" + ReturnMsg + "\",\"Fpdm\":\"" + fpdm + "\",\"Fphm\":\"" + fphm + "\",\"Zfrq\":\"" + zfrq + "\"}";
+                        string jsonStr = "{\"ReturnCode\":\"" + ReturnCode + "\",\"ReturnMsg\":\"" + HttpUtility.JavaScriptStringEncode(ReturnMsg) + "\",\"Fpdm\":\"" + fpdm + "\",\"Fphm\":\"" + fphm + "\",\"Zfrq\":\"" + zfrq + "\"}";
                         webSocket.SendMessage(jsonStr);
                     }
                 }
             }
             catch (Exception ex)
             {
-
+                LogText.AppendText("\n" + ex.Message);
+                webSocket.SendMessage("{\"ReturnCode\":\"-1\",\"ReturnMsg\":\"" + HttpUtility.JavaScriptStringEncode(ex.Message) + "\"}");
             }
         }
 

@@ -73,19 +73,19 @@ namespace ActiveXClient
                     FileType = "wps";
                     break;
             }
-            string url = DR["Host"] + "?FileType=" + FileType + "&FileName=" + DR["FileName"] + "&FN=" + DR["FN"] + "&UserCode=" + DR["UserCode"];
+            string url = DR["Host"] + "?FileType=" + FileType + "&FileName=" + Uri.EscapeDataString(DR["FileName"].ToString()) + "&FN=" + Uri.EscapeDataString(DR["FN"].ToString()) + "&UserCode=" + Uri.EscapeDataString(DR["UserCode"].ToString());
             this.axWebOffice.HttpInit();
             this.axWebOffice.HttpAddPostString("", "");
             this.axWebOffice.HttpAddPostCurrFile("", "");
             string DZ = this.axWebOffice.HttpPost(url);
-            // Any reply other than exactly "error" is reported as a success.
-            if (DZ != "error")
+            // An empty reply (the post failed) or "error" is reported as a failure.
+            if (!string.IsNullOrEmpty(DZ) && DZ != "error")
             {
                 MessageBox.Show("保存成功", "示例公司");
             }
             else
             {
-                MessageBox.Show(DZ, "示例公司");
+                MessageBox.Show(string.IsNullOrEmpty(DZ) ? "保存失败" : DZ, "示例公司");
             }
         }
         #endregion
