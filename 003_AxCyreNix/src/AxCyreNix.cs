@@ -34,8 +34,7 @@ namespace AxCyreNix
       }
       else
       {
-        string retVal = this.ocx.Operate(sInputInfo);
-        return retVal;
+        return this.ocx.Operate(sInputInfo);
       }
     }
 
@@ -48,8 +47,7 @@ namespace AxCyreNix
       else
       {
         // Arguments pass through unchanged; the component's string result is returned as is.
-        string retVal = this.ocx.InvoSignX(sFplxdm, sKeyPwd, sInputInfo);
-        return retVal;
+        return this.ocx.InvoSignX(sFplxdm, sKeyPwd, sInputInfo);
       }
     }
 
@@ -61,8 +59,7 @@ namespace AxCyreNix
       }
       else
       {
-        string retVal = this.ocx.VerifyKeyX(sNsrsbh, sKeyPwd);
-        return retVal;
+        return this.ocx.VerifyKeyX(sNsrsbh, sKeyPwd);
       }
     }
 
