@@ -26,7 +26,7 @@ namespace ActiveXClient
             WebSocket Server = new WebSocket(this);
             Server.StartListen();
 
-            //安机自启
+            //开机自启
 			
             SetAutoRun(Application.ExecutablePath, true);
         }
@@ -126,7 +126,7 @@ namespace ActiveXClient
         /// <returns></returns> 
         protected DataSet XmlToDataSet(string xmlStr)
         {
-            if (!(xmlStr == ""))
+            if (xmlStr != "")
             {
                 StringReader StrStream = null;
                 XmlTextReader Xmlrdr = null;
@@ -177,10 +177,10 @@ namespace ActiveXClient
         {
             WebSocket WSK = (WebSocket)sender;
 
-            string MsgType = WSK.MessageType.ToString();
-            string Str = WSK.Message.ToString();
+            string MsgType = WSK.MessageType;
+            string Str = WSK.Message;
 
-            this.Log("触发Socket事件：消息类型：" + MsgType + "，消息内容：" + WSK.Message.ToString());
+            this.Log("触发Socket事件：消息类型：" + MsgType + "，消息内容：" + WSK.Message);
             //控件判断
             if (MsgType == "0001" && !string.IsNullOrEmpty(Str))
             {
@@ -226,10 +226,10 @@ namespace ActiveXClient
                             break;
 
                         case "3001":    //单据签批
-                            BillingSign BPU2 = new BillingSign();
-                            BPU2.DR = DR;
-                            BPU2.webSocket = WSK;
-                            BPU2.Show();
+                            BillingSign BS = new BillingSign();
+                            BS.DR = DR;
+                            BS.webSocket = WSK;
+                            BS.Show();
                             break;
                         default:
                             break;
@@ -238,7 +238,7 @@ namespace ActiveXClient
                 catch (Exception E)
                 {
                     //捕获错误
-                    this.Log(E.Message.ToString());
+                    this.Log(E.Message);
                 }
             }
         }
