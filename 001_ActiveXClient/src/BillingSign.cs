@@ -200,12 +200,10 @@ namespace ActiveXClient
                 XmlTextReader reader = null;
                 try
                 {
-                    string result = "";
                     XmlDocument xd = new XmlDocument();
                     xd.XmlResolver = null;
                     xd.Load(xmlFilePath);
-                    result = xd.InnerXml;
-                    return result;
+                    return xd.InnerXml;
                 }
                 catch (Exception e)
                 {
@@ -285,8 +283,7 @@ namespace ActiveXClient
         private string GetSettings(string Key)
         {
             System.Configuration.AppSettingsReader appRead = new System.Configuration.AppSettingsReader();
-            string sVal = "";
-            return Convert.ToString(appRead.GetValue(Key, sVal.GetType()));
+            return Convert.ToString(appRead.GetValue(Key, typeof(string)));
         }
     }
 }
