@@ -123,7 +123,7 @@ namespace ActiveXClient
             Report.DesignTopMargin = Convert.ToDouble(DR["DesignTopMargin"].ToString());
             ////设置报表相关属性－下边距
             Report.DesignBottomMargin = Convert.ToDouble(DR["DesignBottomMargin"].ToString());
-            //把刚才创建的报表对象传递到打印预览空间里
+            //把刚才创建的报表对象传递到打印预览控件里
            
             this.axGRPrintViewer.Report = Report;
             // Stopped while the data and sub-report are loaded; Start below shows the preview only

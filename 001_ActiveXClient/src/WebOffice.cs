@@ -77,15 +77,15 @@ namespace ActiveXClient
             this.axWebOffice.HttpInit();
             this.axWebOffice.HttpAddPostString("", "");
             this.axWebOffice.HttpAddPostCurrFile("", "");
-            string DZ = this.axWebOffice.HttpPost(url);
+            string Result = this.axWebOffice.HttpPost(url);
             // An empty reply (the post failed) or "error" is reported as a failure.
-            if (!string.IsNullOrEmpty(DZ) && DZ != "error")
+            if (!string.IsNullOrEmpty(Result) && Result != "error")
             {
                 MessageBox.Show("保存成功", "示例公司");
             }
             else
             {
-                MessageBox.Show(string.IsNullOrEmpty(DZ) ? "保存失败" : DZ, "示例公司");
+                MessageBox.Show(string.IsNullOrEmpty(Result) ? "保存失败" : Result, "示例公司");
             }
         }
         #endregion
@@ -158,7 +158,7 @@ namespace ActiveXClient
                     this.axWebOffice.ShowRevisions(1);
                     if (DR["OprType"].ToString() == "2" || DR["OprType"].ToString() == "3")
                     {
-                        this.axWebOffice.ProtectDoc(0, 2, "17951"); //只读设置
+                        this.axWebOffice.ProtectDoc(0, 2, "17951"); //解除只读
                     }
                     else
                     {
@@ -166,11 +166,11 @@ namespace ActiveXClient
                     }
                     return;
                 case "3"://显示编辑痕迹【隐藏】
-                    this.axWebOffice.ProtectDoc(0, 2, "17951"); //只读设置
+                    this.axWebOffice.ProtectDoc(0, 2, "17951"); //解除只读
                     this.axWebOffice.ShowRevisions(0);
                     if (DR["OprType"].ToString() == "2" || DR["OprType"].ToString() == "3")
                     {
-                        this.axWebOffice.ProtectDoc(0, 2, "17951"); //只读设置
+                        this.axWebOffice.ProtectDoc(0, 2, "17951"); //解除只读
                     }
                     else
                     {
