@@ -3,12 +3,12 @@ namespace WEBOFFICELib
     #pragma warning disable 1591
 
     /// <summary>
-    /// Event sink for the editing control, dispatched by DISPID over IDispatch (interface type 2);
+    /// Event sink for the editing control, dispatched by DISPID over IDispatch;
     /// the DispId values must match the control's type library or notifications never reach these
     /// methods.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4096)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("367C975E-93D9-4C22-8D3C-BFDF207B5730")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface _DWebOfficeEvents
