@@ -37,20 +37,20 @@ namespace WEBOFFICELib
             }
         }
         
-        public void NotifyToolBarClick(int a)
+        public void NotifyToolBarClick(int iIndex)
         {
             if ((this.m_NotifyToolBarClickDelegate != null))
             {
-                // The toolbar button id is passed through unchanged.
-                this.m_NotifyToolBarClickDelegate(a);
+                // The toolbar button index is passed through unchanged.
+                this.m_NotifyToolBarClickDelegate(iIndex);
             }
         }
         
-        public void NotifyWordEvent(string a)
+        public void NotifyWordEvent(string strEventName)
         {
             if ((this.m_NotifyWordEventDelegate != null))
             {
-                this.m_NotifyWordEventDelegate(a);
+                this.m_NotifyWordEventDelegate(strEventName);
             }
         }
     }
