@@ -7,14 +7,17 @@ namespace WEBOFFICELib
 internal sealed partial class _DWebOfficeEvents_EventProvider : _DWebOfficeEvents_Event, IDisposable
 {
   /// <summary>
-  /// Stays null until the first subscription and is released again after the last removal, so a
-  /// later add calls Init anew.
+  /// Set by the constructor; Init looks up the connection point in it.
   /// </summary>
   private IConnectionPointContainer m_ConnectionPointContainer;
   /// <summary>
   /// Holds one sink helper per subscribed delegate, each advised separately with its own cookie.
   /// </summary>
   private ArrayList m_aEventSinkHelpers;
+  /// <summary>
+  /// Stays null until the first subscription and is released again after the last removal, so a
+  /// later add calls Init anew.
+  /// </summary>
   private IConnectionPoint m_ConnectionPoint;
   
   /// <summary>
@@ -29,7 +32,7 @@ internal sealed partial class _DWebOfficeEvents_EventProvider : _DWebOfficeEvent
         0x5e, 0x97, 0x7c, 0x36, 0xd9, 0x93, 0x22, 0x4c, 0x8d, 0x3c, 0xbf, 0xdf, 0x20, 0x7b, 0x57, 0x30
 	});
     m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-    m_ConnectionPoint = (IConnectionPoint) pCP;
+    m_ConnectionPoint = pCP;
     m_aEventSinkHelpers = new ArrayList();
   }
   public void add_NotifyCtrlReady(_DWebOfficeEvents_NotifyCtrlReadyEventHandler NotifyCtrlReadyDelegate)
@@ -66,7 +69,7 @@ internal sealed partial class _DWebOfficeEvents_EventProvider : _DWebOfficeEvent
           _DWebOfficeEvents_SinkHelper sinkHelper = (_DWebOfficeEvents_SinkHelper) m_aEventSinkHelpers[index];
           // Each helper has only one handler field set, so the null check skips helpers for the
           // other events. Delegate equality matches on target and method.
-          if (sinkHelper.m_NotifyCtrlReadyDelegate != null && sinkHelper.m_NotifyCtrlReadyDelegate.Equals((object)NotifyCtrlReadyDelegate))
+          if (sinkHelper.m_NotifyCtrlReadyDelegate != null && sinkHelper.m_NotifyCtrlReadyDelegate.Equals(NotifyCtrlReadyDelegate))
           {
             m_aEventSinkHelpers.RemoveAt(index);
             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -114,7 +117,7 @@ internal sealed partial class _DWebOfficeEvents_EventProvider : _DWebOfficeEvent
         do
         {
           _DWebOfficeEvents_SinkHelper sinkHelper = (_DWebOfficeEvents_SinkHelper) m_aEventSinkHelpers[index];
-          if (sinkHelper.m_NotifyToolBarClickDelegate != null && sinkHelper.m_NotifyToolBarClickDelegate.Equals((object)NotifyToolBarClickDelegate))
+          if (sinkHelper.m_NotifyToolBarClickDelegate != null && sinkHelper.m_NotifyToolBarClickDelegate.Equals(NotifyToolBarClickDelegate))
           {
             m_aEventSinkHelpers.RemoveAt(index);
             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -160,7 +163,7 @@ internal sealed partial class _DWebOfficeEvents_EventProvider : _DWebOfficeEvent
         do
         {
           _DWebOfficeEvents_SinkHelper sinkHelper = (_DWebOfficeEvents_SinkHelper) m_aEventSinkHelpers[index];
-          if (sinkHelper.m_NotifyWordEventDelegate != null && sinkHelper.m_NotifyWordEventDelegate.Equals((object)NotifyWordEventDelegate))
+          if (sinkHelper.m_NotifyWordEventDelegate != null && sinkHelper.m_NotifyWordEventDelegate.Equals(NotifyWordEventDelegate))
           {
             m_aEventSinkHelpers.RemoveAt(index);
             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
