@@ -19,8 +19,8 @@ namespace WEBOFFICELib
         public virtual extern void AboutBox();
         /// <summary>
         /// Each DispId binds the member to a fixed dispatch id in the control's type library. The
-        /// C# name can change safely, but the id, parameter order, parameter types and return width
-        /// must match the library exactly. A mismatch calls a different function or corrupts the
+        /// C# name is that of _DWebOffice, which this class implements, and the id, parameter order,
+        /// parameter types and return width must match the library exactly. A mismatch calls a different function or corrupts the
         /// argument stack.
         /// </summary>
         [DispId(0x20), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -62,9 +62,8 @@ namespace WEBOFFICELib
         [DispId(0x43), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern short DownLoadFile([MarshalAs(UnmanagedType.BStr)] string strHttpFileURL, [MarshalAs(UnmanagedType.BStr)] string strLocalFilePath, [MarshalAs(UnmanagedType.BStr)] string strTitle, [MarshalAs(UnmanagedType.BStr)] string strFileType);
         /// <summary>
-        /// Some ids here are written in decimal. 40 is 0x28, which sits between
-        /// SetCustomToolBtn-era neighbours 0x27 (PutSaved) and 0x29 (ExcUnprotectSharing). Check
-        /// for collisions in both bases before adding an id.
+        /// Some ids here are written in decimal. 40 is 0x28, which sits between PutSaved (0x27)
+        /// and ExcUnprotectSharing (0x29). Check for collisions in both bases before adding an id.
         /// </summary>
         [DispId(40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int ExcProtectSharing([MarshalAs(UnmanagedType.BStr)] string strPassword, [MarshalAs(UnmanagedType.BStr)] string strWriteResPassword, short bReadOnlyRecommended, [MarshalAs(UnmanagedType.BStr)] string strSharingPassword);
@@ -108,8 +107,7 @@ namespace WEBOFFICELib
         [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetHttpPostFormatData(int dwFuture);
         /// <summary>
-        /// 60 is 0x3c, placed between GetBookMarkInfo (0x3f) and GetRevInfo (0x3d) in the id space,
-        /// not in declaration order.
+        /// 60 is 0x3c, between SetDocVariable (0x3b) and GetRevInfo (0x3d).
         /// </summary>
         [DispId(60), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetRevCount();
@@ -234,8 +232,7 @@ namespace WEBOFFICELib
         [DispId(0x3a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern short SetValue([MarshalAs(UnmanagedType.BStr)] string strValue, [MarshalAs(UnmanagedType.BStr)] string strName);
         /// <summary>
-        /// 100 is 0x64, between HttpPostFormatData (0x65) and SaveBinaryFileFromBase64 (0x63) in
-        /// value.
+        /// 100 is 0x64, between SaveBinaryFileFromBase64 (0x63) and GetHttpPostFormatData (0x65).
         /// </summary>
         [DispId(100), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int SetWindowText([MarshalAs(UnmanagedType.BStr)] string strText, int nType);
