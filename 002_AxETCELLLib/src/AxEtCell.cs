@@ -647,7 +647,7 @@ namespace AxETCELLLib {
                 }
                 // The COM font object is converted to a System.Drawing.Font through AxHost's IFont
                 // helper on every read.
-                return ((global::System.Drawing.Font)(global::System.Windows.Forms.AxHost.GetFontFromIFont(this.ocx.DefaultFont)));
+                return global::System.Windows.Forms.AxHost.GetFontFromIFont(this.ocx.DefaultFont);
             }
             set {
                 if ((this.ocx == null)) {
@@ -1276,8 +1276,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("IsNotPrintCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsNotPrintCell(row, col);
-            return retVal;
+            return this.ocx.IsNotPrintCell(row, col);
         }
         
         /// <summary>
@@ -1288,8 +1287,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintEscape", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.PrintEscape(nCommandID, strCommand, nOption);
-            return retVal;
+            return this.ocx.PrintEscape(nCommandID, strCommand, nOption);
         }
         
         /// <summary>
@@ -1300,8 +1298,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddComboxRow", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddComboxRow(strAliasName, strValue);
-            return retVal;
+            return this.ocx.AddComboxRow(strAliasName, strValue);
         }
         
         /// <summary>
@@ -1311,8 +1308,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetComboxRowCount", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetComboxRowCount(strAliasName);
-            return retVal;
+            return this.ocx.GetComboxRowCount(strAliasName);
         }
         
         /// <summary>
@@ -1322,8 +1318,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetComboxColCount", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetComboxColCount(strAliasName);
-            return retVal;
+            return this.ocx.GetComboxColCount(strAliasName);
         }
         
         /// <summary>
@@ -1334,8 +1329,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetComboxColValue", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetComboxColValue(strAliasName, nRow, nCol, strValue);
-            return retVal;
+            return this.ocx.SetComboxColValue(strAliasName, nRow, nCol, strValue);
         }
         
         /// <summary>
@@ -1346,8 +1340,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetComboxColValue", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetComboxColValue(strAliasName, nRow, nCol);
-            return retVal;
+            return this.ocx.GetComboxColValue(strAliasName, nRow, nCol);
         }
         
         /// <summary>
@@ -1358,8 +1351,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetComboxIndex", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetComboxIndex(strAliasName);
-            return retVal;
+            return this.ocx.GetComboxIndex(strAliasName);
         }
         
         /// <summary>
@@ -1370,8 +1362,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteComboxAllRows", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteComboxAllRows(strAliasName);
-            return retVal;
+            return this.ocx.DeleteComboxAllRows(strAliasName);
         }
         
         /// <summary>
@@ -1393,8 +1384,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("EditLinkChartCellLable", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.EditLinkChartCellLable(sChartCell, sLinkChartCell, sDisplayLable);
-            return retVal;
+            return this.ocx.EditLinkChartCellLable(sChartCell, sLinkChartCell, sDisplayLable);
         }
         
         /// <summary>
@@ -1405,8 +1395,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPrintZoom", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetPrintZoom(nPrintZoomPerNum);
-            return retVal;
+            return this.ocx.SetPrintZoom(nPrintZoomPerNum);
         }
         
         /// <summary>
@@ -1417,8 +1406,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFont", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellFont(row, col, sFontName, nSize);
-            return retVal;
+            return this.ocx.SetCellFont(row, col, sFontName, nSize);
         }
         
         /// <summary>
@@ -1429,8 +1417,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFontStyle", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellFontStyle(row, col, nStyle);
-            return retVal;
+            return this.ocx.SetCellFontStyle(row, col, nStyle);
         }
         
         /// <summary>
@@ -1441,8 +1428,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAliasRowColStr", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAliasRowColStr(sAliasName);
-            return retVal;
+            return this.ocx.GetAliasRowColStr(sAliasName);
         }
         
         /// <summary>
@@ -1453,8 +1439,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("HttpGetFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.HttpGetFile(sURL, sSaveFile);
-            return retVal;
+            return this.ocx.HttpGetFile(sURL, sSaveFile);
         }
         
         /// <summary>
@@ -1465,8 +1450,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("HttpPost", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.HttpPost(sURL, sFormData);
-            return retVal;
+            return this.ocx.HttpPost(sURL, sFormData);
         }
         
         /// <summary>
@@ -1477,8 +1461,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("HttpPostSaveToFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.HttpPostSaveToFile(sURL, sFormData, sSaveFileName);
-            return retVal;
+            return this.ocx.HttpPostSaveToFile(sURL, sFormData, sSaveFileName);
         }
         
         /// <summary>
@@ -1489,8 +1472,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("HttpPutFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.HttpPutFile(sLocalFile, sHost, sHostFileName);
-            return retVal;
+            return this.ocx.HttpPutFile(sLocalFile, sHost, sHostFileName);
         }
         
         /// <summary>
@@ -1501,8 +1483,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("RunScript", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.RunScript(sScript);
-            return retVal;
+            return this.ocx.RunScript(sScript);
         }
         
         /// <summary>
@@ -1513,8 +1494,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFieldCol", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetFieldCol(sFieldName);
-            return retVal;
+            return this.ocx.GetFieldCol(sFieldName);
         }
         
         /// <summary>
@@ -1524,8 +1504,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetColWidth", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetColWidth(nCol);
-            return retVal;
+            return this.ocx.GetColWidth(nCol);
         }
         
         /// <summary>
@@ -1545,8 +1524,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRowHeight", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetRowHeight(nRow);
-            return retVal;
+            return this.ocx.GetRowHeight(nRow);
         }
         
         /// <summary>
@@ -1566,8 +1544,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddInCellListButton", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddInCellListButton(row, col);
-            return retVal;
+            return this.ocx.AddInCellListButton(row, col);
         }
         
         /// <summary>
@@ -1577,8 +1554,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteInCellListButton", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteInCellListButton(row, col);
-            return retVal;
+            return this.ocx.DeleteInCellListButton(row, col);
         }
         
         /// <summary>
@@ -1588,8 +1564,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellType(row, col, nType);
-            return retVal;
+            return this.ocx.SetCellType(row, col, nType);
         }
         
         /// <summary>
@@ -1630,8 +1605,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ChToRow", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.ChToRow(sRowCol);
-            return retVal;
+            return this.ocx.ChToRow(sRowCol);
         }
         
         /// <summary>
@@ -1641,8 +1615,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ChToCol", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.ChToCol(sRowCol);
-            return retVal;
+            return this.ocx.ChToCol(sRowCol);
         }
         
         /// <summary>
@@ -1656,8 +1629,7 @@ namespace AxETCELLLib {
             }
             // The uint from the control is converted by AxHost.GetColorFromOleColor. A value whose
             // high byte is 0x80 is read as a system-color index, not as RGB.
-            uint retVal = this.ocx.ShowDlgColor(defColor);
-            return global::System.Windows.Forms.AxHost.GetColorFromOleColor(retVal);
+            return global::System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.ShowDlgColor(defColor));
         }
         
         /// <summary>
@@ -1669,8 +1641,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowDlgFont", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ShowDlgFont(sFontName, nFontSize, cFontColor);
-            return retVal;
+            return this.ocx.ShowDlgFont(sFontName, nFontSize, cFontColor);
         }
         
         /// <summary>
@@ -1681,8 +1652,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDlgFontName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetDlgFontName();
-            return retVal;
+            return this.ocx.GetDlgFontName();
         }
         
         /// <summary>
@@ -1692,8 +1662,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDlgFontSize", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetDlgFontSize();
-            return retVal;
+            return this.ocx.GetDlgFontSize();
         }
         
         /// <summary>
@@ -1704,8 +1673,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDlgFontColor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal = this.ocx.GetDlgFontColor();
-            return global::System.Windows.Forms.AxHost.GetColorFromOleColor(retVal);
+            return global::System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetDlgFontColor());
         }
         
         /// <summary>
@@ -1715,8 +1683,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDlgFontBold", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDlgFontBold();
-            return retVal;
+            return this.ocx.GetDlgFontBold();
         }
         
         /// <summary>
@@ -1727,8 +1694,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSystemAllFontName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSystemAllFontName();
-            return retVal;
+            return this.ocx.GetSystemAllFontName();
         }
         
         /// <summary>
@@ -1739,8 +1705,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTableBkColor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal = this.ocx.GetTableBkColor();
-            return global::System.Windows.Forms.AxHost.GetColorFromOleColor(retVal);
+            return global::System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetTableBkColor());
         }
         
         /// <summary>
@@ -1750,8 +1715,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellBkColor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal = this.ocx.GetCellBkColor(row, col);
-            return global::System.Windows.Forms.AxHost.GetColorFromOleColor(retVal);
+            return global::System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetCellBkColor(row, col));
         }
         
         /// <summary>
@@ -1761,8 +1725,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellFontStyle", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetCellFontStyle(row, col);
-            return retVal;
+            return this.ocx.GetCellFontStyle(row, col);
         }
         
         /// <summary>
@@ -1772,8 +1735,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellFixed", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetCellFixed(row, col);
-            return retVal;
+            return this.ocx.GetCellFixed(row, col);
         }
         
         /// <summary>
@@ -1784,8 +1746,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportXML", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ImportXML(lpXML);
-            return retVal;
+            return this.ocx.ImportXML(lpXML);
         }
         
         /// <summary>
@@ -1796,8 +1757,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportXML", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.ExportXML(nExportType);
-            return retVal;
+            return this.ocx.ExportXML(nExportType);
         }
         
         /// <summary>
@@ -1808,8 +1768,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("RunWebScriptFunc", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.RunWebScriptFunc(strFunctionName, strParam);
-            return retVal;
+            return this.ocx.RunWebScriptFunc(strFunctionName, strParam);
         }
         
         /// <summary>
@@ -1819,8 +1778,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAliasCount", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetAliasCount();
-            return retVal;
+            return this.ocx.GetAliasCount();
         }
         
         /// <summary>
@@ -1830,8 +1788,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAliasName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAliasName(index);
-            return retVal;
+            return this.ocx.GetAliasName(index);
         }
         
         /// <summary>
@@ -1841,8 +1798,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAliasRowCol", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAliasRowCol(index);
-            return retVal;
+            return this.ocx.GetAliasRowCol(index);
         }
         
         /// <summary>
@@ -1852,8 +1808,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFieldColStr", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFieldColStr(index);
-            return retVal;
+            return this.ocx.GetFieldColStr(index);
         }
         
         /// <summary>
@@ -1863,8 +1818,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEtRecordRangeStartCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetEtRecordRangeStartCell();
-            return retVal;
+            return this.ocx.GetEtRecordRangeStartCell();
         }
         
         /// <summary>
@@ -1874,8 +1828,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEtRecordRangeEndCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetEtRecordRangeEndCell();
-            return retVal;
+            return this.ocx.GetEtRecordRangeEndCell();
         }
         
         /// <summary>
@@ -1885,8 +1838,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteLinkToEtField", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteLinkToEtField(etFieldName);
-            return retVal;
+            return this.ocx.DeleteLinkToEtField(etFieldName);
         }
         
         /// <summary>
@@ -1897,8 +1849,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ChToColStr", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.ChToColStr(col);
-            return retVal;
+            return this.ocx.ChToColStr(col);
         }
         
         /// <summary>
@@ -1909,8 +1860,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowDlgOpenFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.ShowDlgOpenFile(lpFilePath, szFilters, bOpenOrSave);
-            return retVal;
+            return this.ocx.ShowDlgOpenFile(lpFilePath, szFilters, bOpenOrSave);
         }
         
         /// <summary>
@@ -1931,8 +1881,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetItemString", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetItemString(nIndex, nColumn);
-            return retVal;
+            return this.ocx.GetItemString(nIndex, nColumn);
         }
         
         /// <summary>
@@ -1974,8 +1923,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FindNext", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FindNext();
-            return retVal;
+            return this.ocx.FindNext();
         }
         
         /// <summary>
@@ -1985,8 +1933,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FindPrevious", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FindPrevious();
-            return retVal;
+            return this.ocx.FindPrevious();
         }
         
         /// <summary>
@@ -1996,8 +1943,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FindLast", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FindLast();
-            return retVal;
+            return this.ocx.FindLast();
         }
         
         /// <summary>
@@ -2008,8 +1954,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("HttpGetText", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.HttpGetText(sURL);
-            return retVal;
+            return this.ocx.HttpGetText(sURL);
         }
         
         /// <summary>
@@ -2019,8 +1964,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellColor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal = this.ocx.GetCellColor(row, col);
-            return global::System.Windows.Forms.AxHost.GetColorFromOleColor(retVal);
+            return global::System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetCellColor(row, col));
         }
         
         /// <summary>
@@ -2031,8 +1975,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddNotPrintCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddNotPrintCell(row, col);
-            return retVal;
+            return this.ocx.AddNotPrintCell(row, col);
         }
         
         /// <summary>
@@ -2042,8 +1985,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteAllNotPrintCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteAllNotPrintCell();
-            return retVal;
+            return this.ocx.DeleteAllNotPrintCell();
         }
         
         /// <summary>
@@ -2065,8 +2007,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSupportNotPrint", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetSupportNotPrint(bSupported);
-            return retVal;
+            return this.ocx.SetSupportNotPrint(bSupported);
         }
         
         /// <summary>
@@ -2076,8 +2017,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetGroupRange", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetGroupRange(nStartRow, nEndRow);
-            return retVal;
+            return this.ocx.SetGroupRange(nStartRow, nEndRow);
         }
         
         /// <summary>
@@ -2088,8 +2028,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGroupRange", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetGroupRange(ref nStartRow, ref nEndRow);
-            return retVal;
+            return this.ocx.GetGroupRange(ref nStartRow, ref nEndRow);
         }
         
         /// <summary>
@@ -2099,8 +2038,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetGroupPrintStyle", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetGroupPrintStyle(nPrintStyle);
-            return retVal;
+            return this.ocx.SetGroupPrintStyle(nPrintStyle);
         }
         
         /// <summary>
@@ -2110,8 +2048,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGroupPrintStyle", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetGroupPrintStyle();
-            return retVal;
+            return this.ocx.GetGroupPrintStyle();
         }
         
         /// <summary>
@@ -2122,8 +2059,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellURLScript", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellURLScript(row, col, strScript, nScriptType);
-            return retVal;
+            return this.ocx.SetCellURLScript(row, col, strScript, nScriptType);
         }
         
         /// <summary>
@@ -2134,8 +2070,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellURL", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellURL(row, col, strURL, strTip);
-            return retVal;
+            return this.ocx.SetCellURL(row, col, strURL, strTip);
         }
         
         /// <summary>
@@ -2145,8 +2080,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellURL", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCellURL(row, col);
-            return retVal;
+            return this.ocx.GetCellURL(row, col);
         }
         
         /// <summary>
@@ -2156,8 +2090,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellURLScript", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCellURLScript(row, col);
-            return retVal;
+            return this.ocx.GetCellURLScript(row, col);
         }
         
         /// <summary>
@@ -2168,8 +2101,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellURLWindow", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellURLWindow(row, col, nOpenIEType, nOpenIEStyle, nIETop, nIELeft, nIEHeight, nIEWidth);
-            return retVal;
+            return this.ocx.SetCellURLWindow(row, col, nOpenIEType, nOpenIEStyle, nIETop, nIELeft, nIEHeight, nIEWidth);
         }
         
         /// <summary>
@@ -2180,8 +2112,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurRecordRow", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetCurRecordRow();
-            return retVal;
+            return this.ocx.GetCurRecordRow();
         }
         
         /// <summary>
@@ -2192,8 +2123,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("PopupMenu", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.PopupMenu();
-            return retVal;
+            return this.ocx.PopupMenu();
         }
         
         /// <summary>
@@ -2204,8 +2134,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddMenu", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddMenu(strName, strScript, nType);
-            return retVal;
+            return this.ocx.AddMenu(strName, strScript, nType);
         }
         
         /// <summary>
@@ -2225,8 +2154,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableMenu", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.EnableMenu(strName, bEnabled);
-            return retVal;
+            return this.ocx.EnableMenu(strName, bEnabled);
         }
         
         /// <summary>
@@ -2236,8 +2164,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCellMerge", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsCellMerge(row, col);
-            return retVal;
+            return this.ocx.IsCellMerge(row, col);
         }
         
         /// <summary>
@@ -2248,8 +2175,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetAutoAdjustTable", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetAutoAdjustTable(bAutoRowColSize);
-            return retVal;
+            return this.ocx.SetAutoAdjustTable(bAutoRowColSize);
         }
         
         /// <summary>
@@ -2259,8 +2185,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellTextHeight", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetCellTextHeight(row, col);
-            return retVal;
+            return this.ocx.GetCellTextHeight(row, col);
         }
         
         /// <summary>
@@ -2270,8 +2195,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRowMaxHeight", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetRowMaxHeight(row);
-            return retVal;
+            return this.ocx.GetRowMaxHeight(row);
         }
         
         /// <summary>
@@ -2282,8 +2206,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPageBreak", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetPageBreak(row, bBreakToNextPage);
-            return retVal;
+            return this.ocx.SetPageBreak(row, bBreakToNextPage);
         }
         
         /// <summary>
@@ -2293,8 +2216,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPageBreakRow", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsPageBreakRow(row);
-            return retVal;
+            return this.ocx.IsPageBreakRow(row);
         }
         
         /// <summary>
@@ -2325,8 +2247,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellFontName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCellFontName(row, col);
-            return retVal;
+            return this.ocx.GetCellFontName(row, col);
         }
         
         /// <summary>
@@ -2336,8 +2257,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellFontSize", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetCellFontSize(row, col);
-            return retVal;
+            return this.ocx.GetCellFontSize(row, col);
         }
         
         /// <summary>
@@ -2359,8 +2279,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellScript", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellScript(row, col, sScript);
-            return retVal;
+            return this.ocx.SetCellScript(row, col, sScript);
         }
         
         /// <summary>
@@ -2370,8 +2289,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellScript", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCellScript(row, col);
-            return retVal;
+            return this.ocx.GetCellScript(row, col);
         }
         
         /// <summary>
@@ -2455,8 +2373,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellFormula", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCellFormula(row, col);
-            return retVal;
+            return this.ocx.GetCellFormula(row, col);
         }
         
         /// <summary>
@@ -2466,8 +2383,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("Save", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Save();
-            return retVal;
+            return this.ocx.Save();
         }
         
         /// <summary>
@@ -2477,8 +2393,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveAs", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SaveAs(etFileName);
-            return retVal;
+            return this.ocx.SaveAs(etFileName);
         }
         
         /// <summary>
@@ -2488,8 +2403,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetTableScript", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetTableScript(sScript);
-            return retVal;
+            return this.ocx.SetTableScript(sScript);
         }
         
         /// <summary>
@@ -2499,8 +2413,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTableScript", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetTableScript();
-            return retVal;
+            return this.ocx.GetTableScript();
         }
         
         /// <summary>
@@ -2511,8 +2424,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateTable", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CreateTable(nRows, nCols);
-            return retVal;
+            return this.ocx.CreateTable(nRows, nCols);
         }
         
         /// <summary>
@@ -2523,8 +2435,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteRow", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteRow(row);
-            return retVal;
+            return this.ocx.DeleteRow(row);
         }
         
         /// <summary>
@@ -2535,8 +2446,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteCol", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteCol(col);
-            return retVal;
+            return this.ocx.DeleteCol(col);
         }
         
         /// <summary>
@@ -2547,8 +2457,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellEnable", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellEnable(minRow, minCol, maxRow, maxCol, bEnable);
-            return retVal;
+            return this.ocx.SetCellEnable(minRow, minCol, maxRow, maxCol, bEnable);
         }
         
         /// <summary>
@@ -2558,8 +2467,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFixed", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellFixed(minRow, minCol, maxRow, maxCol, bFixed);
-            return retVal;
+            return this.ocx.SetCellFixed(minRow, minCol, maxRow, maxCol, bFixed);
         }
         
         /// <summary>
@@ -2570,8 +2478,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ChRowColStr", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.ChRowColStr(nRow, nCol);
-            return retVal;
+            return this.ocx.ChRowColStr(nRow, nCol);
         }
         
         /// <summary>
@@ -2582,8 +2489,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ChToRowCol", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ChToRowCol(sRowCol, ref nRow, ref nCol);
-            return retVal;
+            return this.ocx.ChToRowCol(sRowCol, ref nRow, ref nCol);
         }
         
         /// <summary>
@@ -2594,8 +2500,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddCellLinkNode", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddCellLinkNode(nRow, nCol, nFatherRow, nFatherCol, bAdd);
-            return retVal;
+            return this.ocx.AddCellLinkNode(nRow, nCol, nFatherRow, nFatherCol, bAdd);
         }
         
         /// <summary>
@@ -2615,8 +2520,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellReadOnly", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellReadOnly(nRow, nCol, bReadOnly);
-            return retVal;
+            return this.ocx.SetCellReadOnly(nRow, nCol, bReadOnly);
         }
         
         /// <summary>
@@ -2626,8 +2530,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellMask", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCellMask(nRow, nCol);
-            return retVal;
+            return this.ocx.GetCellMask(nRow, nCol);
         }
         
         /// <summary>
@@ -2637,8 +2540,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellMask", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellMask(nRow, nCol, sMask);
-            return retVal;
+            return this.ocx.SetCellMask(nRow, nCol, sMask);
         }
         
         /// <summary>
@@ -2648,8 +2550,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFocus", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellFocus(row, col);
-            return retVal;
+            return this.ocx.SetCellFocus(row, col);
         }
         
         /// <summary>
@@ -2660,8 +2561,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ClickedInCellPlaceButton", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ClickedInCellPlaceButton();
-            return retVal;
+            return this.ocx.ClickedInCellPlaceButton();
         }
         
         /// <summary>
@@ -2672,8 +2572,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCell2", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCell2(strRowCol);
-            return retVal;
+            return this.ocx.GetCell2(strRowCol);
         }
         
         /// <summary>
@@ -2683,8 +2582,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCell2", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCell2(strRowCol, cellStr);
-            return retVal;
+            return this.ocx.SetCell2(strRowCol, cellStr);
         }
         
         /// <summary>
@@ -2694,8 +2592,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAliasCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAliasCell(sCellAlias);
-            return retVal;
+            return this.ocx.GetAliasCell(sCellAlias);
         }
         
         /// <summary>
@@ -2705,8 +2602,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetAliasCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetAliasCell(sCellAlias, sCellValue);
-            return retVal;
+            return this.ocx.SetAliasCell(sCellAlias, sCellValue);
         }
         
         /// <summary>
@@ -2716,8 +2612,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecordCount", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetRecordCount();
-            return retVal;
+            return this.ocx.GetRecordCount();
         }
         
         /// <summary>
@@ -2727,8 +2622,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFieldCount", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetFieldCount();
-            return retVal;
+            return this.ocx.GetFieldCount();
         }
         
         /// <summary>
@@ -2738,8 +2632,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRecordCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsRecordCell(row, col);
-            return retVal;
+            return this.ocx.IsRecordCell(row, col);
         }
         
         /// <summary>
@@ -2749,8 +2642,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("IsBof", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsBof();
-            return retVal;
+            return this.ocx.IsBof();
         }
         
         /// <summary>
@@ -2760,8 +2652,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEof", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsEof();
-            return retVal;
+            return this.ocx.IsEof();
         }
         
         /// <summary>
@@ -2771,8 +2662,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFieldName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFieldName(index);
-            return retVal;
+            return this.ocx.GetFieldName(index);
         }
         
         /// <summary>
@@ -2782,8 +2672,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFieldValue", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFieldValue(sFieldName);
-            return retVal;
+            return this.ocx.GetFieldValue(sFieldName);
         }
         
         /// <summary>
@@ -2794,8 +2683,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFieldValue", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetFieldValue(sFieldName, sCellValue);
-            return retVal;
+            return this.ocx.SetFieldValue(sFieldName, sCellValue);
         }
         
         /// <summary>
@@ -2805,8 +2693,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveFirst", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MoveFirst();
-            return retVal;
+            return this.ocx.MoveFirst();
         }
         
         /// <summary>
@@ -2816,8 +2703,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveNext", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MoveNext();
-            return retVal;
+            return this.ocx.MoveNext();
         }
         
         /// <summary>
@@ -2827,8 +2713,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MovePrev", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MovePrev();
-            return retVal;
+            return this.ocx.MovePrev();
         }
         
         /// <summary>
@@ -2838,8 +2723,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveLast", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MoveLast();
-            return retVal;
+            return this.ocx.MoveLast();
         }
         
         /// <summary>
@@ -2849,8 +2733,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AppendRecord", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AppendRecord();
-            return retVal;
+            return this.ocx.AppendRecord();
         }
         
         /// <summary>
@@ -2860,8 +2743,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteRecord", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteRecord();
-            return retVal;
+            return this.ocx.DeleteRecord();
         }
         
         /// <summary>
@@ -2871,8 +2753,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFirst", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FindFirst(sFind);
-            return retVal;
+            return this.ocx.FindFirst(sFind);
         }
         
         /// <summary>
@@ -2882,8 +2763,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertRecord", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.InsertRecord();
-            return retVal;
+            return this.ocx.InsertRecord();
         }
         
         /// <summary>
@@ -2893,8 +2773,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetColHeader", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetColHeader(col, sColHeader);
-            return retVal;
+            return this.ocx.SetColHeader(col, sColHeader);
         }
         
         /// <summary>
@@ -2905,8 +2784,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddCellAlias", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddCellAlias(strRowCol, strCellAliasName, strAliasDemo);
-            return retVal;
+            return this.ocx.AddCellAlias(strRowCol, strCellAliasName, strAliasDemo);
         }
         
         /// <summary>
@@ -2916,8 +2794,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellAlias", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCellAlias(row, col);
-            return retVal;
+            return this.ocx.GetCellAlias(row, col);
         }
         
         /// <summary>
@@ -2927,8 +2804,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteCellAlias", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteCellAlias(strCellAliasName);
-            return retVal;
+            return this.ocx.DeleteCellAlias(strCellAliasName);
         }
         
         /// <summary>
@@ -2939,8 +2815,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEtRecordRange", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetEtRecordRange(strStartRowCol, strEndRowCol);
-            return retVal;
+            return this.ocx.SetEtRecordRange(strStartRowCol, strEndRowCol);
         }
         
         /// <summary>
@@ -2950,8 +2825,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddFieldName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddFieldName(nCol, strFieldName, strFieldDemo);
-            return retVal;
+            return this.ocx.AddFieldName(nCol, strFieldName, strFieldDemo);
         }
         
         /// <summary>
@@ -2961,8 +2835,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteFieldName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteFieldName(strFieldName);
-            return retVal;
+            return this.ocx.DeleteFieldName(strFieldName);
         }
         
         /// <summary>
@@ -2973,8 +2846,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetAliasCellTransParent", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetAliasCellTransParent(strCellAliasName);
-            return retVal;
+            return this.ocx.SetAliasCellTransParent(strCellAliasName);
         }
         
         /// <summary>
@@ -2985,8 +2857,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellTransParent", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellTransParent(strRowCol);
-            return retVal;
+            return this.ocx.SetCellTransParent(strRowCol);
         }
         
         /// <summary>
@@ -2996,8 +2867,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellTransParent1", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellTransParent1(row, col);
-            return retVal;
+            return this.ocx.SetCellTransParent1(row, col);
         }
         
         /// <summary>
@@ -3008,8 +2878,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("EditCellAlias", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.EditCellAlias(strCellAliasName, strNewCellAliasName);
-            return retVal;
+            return this.ocx.EditCellAlias(strCellAliasName, strNewCellAliasName);
         }
         
         /// <summary>
@@ -3019,8 +2888,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("EditFieldName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.EditFieldName(strFieldName, strNewFieldName);
-            return retVal;
+            return this.ocx.EditFieldName(strFieldName, strNewFieldName);
         }
         
         /// <summary>
@@ -3030,8 +2898,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("Update", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Update();
-            return retVal;
+            return this.ocx.Update();
         }
         
         /// <summary>
@@ -3042,8 +2909,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("Login", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Login(userID, productID, password);
-            return retVal;
+            return this.ocx.Login(userID, productID, password);
         }
         
         /// <summary>
@@ -3054,8 +2920,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellRect", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetCellRect(row, col, ref x, ref y, ref width, ref height);
-            return retVal;
+            return this.ocx.GetCellRect(row, col, ref x, ref y, ref width, ref height);
         }
         
         /// <summary>
@@ -3065,8 +2930,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ADOFieldLinkToEtField", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADOFieldLinkToEtField(aDOFieldName, etFieldName);
-            return retVal;
+            return this.ocx.ADOFieldLinkToEtField(aDOFieldName, etFieldName);
         }
         
         /// <summary>
@@ -3076,8 +2940,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveTo", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MoveTo(nRecordID);
-            return retVal;
+            return this.ocx.MoveTo(nRecordID);
         }
         
         /// <summary>
@@ -3087,8 +2950,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("UnMergedCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.UnMergedCell(row, col);
-            return retVal;
+            return this.ocx.UnMergedCell(row, col);
         }
         
         /// <summary>
@@ -3098,8 +2960,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("UnMergedAliasCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.UnMergedAliasCell(sAliasName);
-            return retVal;
+            return this.ocx.UnMergedAliasCell(sAliasName);
         }
         
         /// <summary>
@@ -3109,8 +2970,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetCellType(row, col);
-            return retVal;
+            return this.ocx.GetCellType(row, col);
         }
         
         /// <summary>
@@ -3121,8 +2981,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellRightLineWidth", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellRightLineWidth(row, col, width);
-            return retVal;
+            return this.ocx.SetCellRightLineWidth(row, col, width);
         }
         
         /// <summary>
@@ -3132,8 +2991,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellRightLineColor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellRightLineColor(row, col, color);
-            return retVal;
+            return this.ocx.SetCellRightLineColor(row, col, color);
         }
         
         /// <summary>
@@ -3143,8 +3001,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellBottomLineWidth", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellBottomLineWidth(row, col, width);
-            return retVal;
+            return this.ocx.SetCellBottomLineWidth(row, col, width);
         }
         
         /// <summary>
@@ -3154,8 +3011,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellBottomLineColor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellBottomLineColor(row, col, color);
-            return retVal;
+            return this.ocx.SetCellBottomLineColor(row, col, color);
         }
         
         /// <summary>
@@ -3165,8 +3021,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellLineWidth", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellLineWidth(row, col, width);
-            return retVal;
+            return this.ocx.SetCellLineWidth(row, col, width);
         }
         
         /// <summary>
@@ -3176,8 +3031,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellLineColor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellLineColor(row, col, color);
-            return retVal;
+            return this.ocx.SetCellLineColor(row, col, color);
         }
         
         /// <summary>
@@ -3187,8 +3041,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("RunLibFunction", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.RunLibFunction(sFunctionName);
-            return retVal;
+            return this.ocx.RunLibFunction(sFunctionName);
         }
         
         /// <summary>
@@ -3198,8 +3051,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetRangeBorder", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetRangeBorder(sStartRowCol, sEndRowCol, nType);
-            return retVal;
+            return this.ocx.SetRangeBorder(sStartRowCol, sEndRowCol, nType);
         }
         
         /// <summary>
@@ -3209,8 +3061,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellAlign", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellAlign(row, col, align);
-            return retVal;
+            return this.ocx.SetCellAlign(row, col, align);
         }
         
         /// <summary>
@@ -3221,8 +3072,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadLib", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.LoadLib(sLibFileName);
-            return retVal;
+            return this.ocx.LoadLib(sLibFileName);
         }
         
         /// <summary>
@@ -3233,8 +3083,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectRange", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetSelectRange(ref spStartRowCol, ref spEndRowCol);
-            return retVal;
+            return this.ocx.GetSelectRange(ref spStartRowCol, ref spEndRowCol);
         }
         
         /// <summary>
@@ -3244,8 +3093,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectStartCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSelectStartCell();
-            return retVal;
+            return this.ocx.GetSelectStartCell();
         }
         
         /// <summary>
@@ -3255,8 +3103,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectEndCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSelectEndCell();
-            return retVal;
+            return this.ocx.GetSelectEndCell();
         }
         
         /// <summary>
@@ -3267,8 +3114,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLinkChartCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddLinkChartCell(sChartCell, sLinkChartCell, sDisplayLable);
-            return retVal;
+            return this.ocx.AddLinkChartCell(sChartCell, sLinkChartCell, sDisplayLable);
         }
         
         /// <summary>
@@ -3279,8 +3125,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("CalcFormula", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = this.ocx.CalcFormula(sFormula);
-            return retVal;
+            return this.ocx.CalcFormula(sFormula);
         }
         
         /// <summary>
@@ -3290,8 +3135,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteLinkChartCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteLinkChartCell(sChartCell, sLinkChartCell);
-            return retVal;
+            return this.ocx.DeleteLinkChartCell(sChartCell, sLinkChartCell);
         }
         
         /// <summary>
@@ -3301,8 +3145,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChartLinkCells", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetChartLinkCells(sChartCell);
-            return retVal;
+            return this.ocx.GetChartLinkCells(sChartCell);
         }
         
         /// <summary>
@@ -3312,8 +3155,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintPreview", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.PrintPreview();
-            return retVal;
+            return this.ocx.PrintPreview();
         }
         
         /// <summary>
@@ -3323,8 +3165,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertRow", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.InsertRow(row);
-            return retVal;
+            return this.ocx.InsertRow(row);
         }
         
         /// <summary>
@@ -3334,8 +3175,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCell(row, col, cellStr);
-            return retVal;
+            return this.ocx.SetCell(row, col, cellStr);
         }
         
         /// <summary>
@@ -3345,8 +3185,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCell(row, col);
-            return retVal;
+            return this.ocx.GetCell(row, col);
         }
         
         /// <summary>
@@ -3356,8 +3195,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellColor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellColor(row, col, nColor);
-            return retVal;
+            return this.ocx.SetCellColor(row, col, nColor);
         }
         
         /// <summary>
@@ -3367,8 +3205,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellBkColor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellBkColor(row, col, nColor);
-            return retVal;
+            return this.ocx.SetCellBkColor(row, col, nColor);
         }
         
         /// <summary>
@@ -3378,8 +3215,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRowCount", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetRowCount();
-            return retVal;
+            return this.ocx.GetRowCount();
         }
         
         /// <summary>
@@ -3389,8 +3225,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetColCount", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetColCount();
-            return retVal;
+            return this.ocx.GetColCount();
         }
         
         /// <summary>
@@ -3401,8 +3236,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ShellExec", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ShellExec(exeFileName, sParam);
-            return retVal;
+            return this.ocx.ShellExec(exeFileName, sParam);
         }
         
         /// <summary>
@@ -3412,8 +3246,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ShellWeb", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ShellWeb(webHost);
-            return retVal;
+            return this.ocx.ShellWeb(webHost);
         }
         
         /// <summary>
@@ -3423,8 +3256,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenDoc", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenDoc(fileName);
-            return retVal;
+            return this.ocx.OpenDoc(fileName);
         }
         
         /// <summary>
@@ -3434,8 +3266,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurFileName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCurFileName();
-            return retVal;
+            return this.ocx.GetCurFileName();
         }
         
         /// <summary>
@@ -3445,8 +3276,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurRow", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetCurRow();
-            return retVal;
+            return this.ocx.GetCurRow();
         }
         
         /// <summary>
@@ -3456,8 +3286,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurCol", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetCurCol();
-            return retVal;
+            return this.ocx.GetCurCol();
         }
         
         /// <summary>
@@ -3467,8 +3296,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFileCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenFileCell(fileName);
-            return retVal;
+            return this.ocx.OpenFileCell(fileName);
         }
         
         /// <summary>
@@ -3478,8 +3306,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFileCell(row, col);
-            return retVal;
+            return this.ocx.GetFileCell(row, col);
         }
         
         /// <summary>
@@ -3489,8 +3316,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseFileCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CloseFileCell();
-            return retVal;
+            return this.ocx.CloseFileCell();
         }
         
         /// <summary>
@@ -3500,8 +3326,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("RunCellScript", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.RunCellScript(row, col);
-            return retVal;
+            return this.ocx.RunCellScript(row, col);
         }
         
         /// <summary>
@@ -3511,8 +3336,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SumDirFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.SumDirFile(sRootDir, etFileName, nRow, nCol);
-            return retVal;
+            return this.ocx.SumDirFile(sRootDir, etFileName, nRow, nCol);
         }
         
         /// <summary>
@@ -3522,8 +3346,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SumDirFile2", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.SumDirFile2(sRootDir, etFileName, sRowCol);
-            return retVal;
+            return this.ocx.SumDirFile2(sRootDir, etFileName, sRowCol);
         }
         
         /// <summary>
@@ -3534,8 +3357,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFromDB", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellFromDB(row, col, cellStr);
-            return retVal;
+            return this.ocx.SetCellFromDB(row, col, cellStr);
         }
         
         /// <summary>
@@ -3555,8 +3377,7 @@ namespace AxETCELLLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertCol", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.InsertCol(col);
-            return retVal;
+            return this.ocx.InsertCol(col);
         }
         
         /// <summary>
