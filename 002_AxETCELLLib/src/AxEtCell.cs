@@ -664,45 +664,45 @@ namespace AxETCELLLib {
         /// One backing delegate field per COM event. Each is null while no handler is subscribed,
         /// and the matching Raise method checks for that.
         /// </summary>
-        private _DEtCellEvents_OnExitEditEventHandler _DEtCellEvents_OnExitEditEvent;
+        private _DEtCellEvents_OnExitEditEventHandler onExitEdit;
         
-        private _DEtCellEvents_OnFocusCellEventHandler _DEtCellEvents_OnFocusCellEvent;
+        private _DEtCellEvents_OnFocusCellEventHandler onFocusCell;
         
-        private _DEtCellEvents_OnFileOpenedEventHandler _DEtCellEvents_OnFileOpenedEvent;
+        private _DEtCellEvents_OnFileOpenedEventHandler onFileOpened;
         
-        private _DEtCellEvents_OnInPlaceButtonClickedEventHandler _DEtCellEvents_OnInPlaceButtonClickedEvent;
+        private _DEtCellEvents_OnInPlaceButtonClickedEventHandler onInPlaceButtonClicked;
         
-        private _DEtCellEvents_OnKeyDownEventHandler _DEtCellEvents_OnKeyDownEvent;
+        private _DEtCellEvents_OnKeyDownEventHandler onKeyDown;
         
-        private _DEtCellEvents_OnExitAliasCellEditEventHandler _DEtCellEvents_OnExitAliasCellEditEvent;
+        private _DEtCellEvents_OnExitAliasCellEditEventHandler onExitAliasCellEdit;
         
-        private _DEtCellEvents_OnExitFieldCellEditEventHandler _DEtCellEvents_OnExitFieldCellEditEvent;
+        private _DEtCellEvents_OnExitFieldCellEditEventHandler onExitFieldCellEdit;
         
-        private _DEtCellEvents_OnFocusAliasCellEventHandler _DEtCellEvents_OnFocusAliasCellEvent;
+        private _DEtCellEvents_OnFocusAliasCellEventHandler onFocusAliasCell;
         
-        private _DEtCellEvents_OnFocusFieldCellEventHandler _DEtCellEvents_OnFocusFieldCellEvent;
+        private _DEtCellEvents_OnFocusFieldCellEventHandler onFocusFieldCell;
         
-        private _DEtCellEvents_OnClickedAliasCellButtonEventHandler _DEtCellEvents_OnClickedAliasCellButtonEvent;
+        private _DEtCellEvents_OnClickedAliasCellButtonEventHandler onClickedAliasCellButton;
         
-        private _DEtCellEvents_OnClickedFieldCellButtonEventHandler _DEtCellEvents_OnClickedFieldCellButtonEvent;
+        private _DEtCellEvents_OnClickedFieldCellButtonEventHandler onClickedFieldCellButton;
         
-        private _DEtCellEvents_OnImageClickedEventHandler _DEtCellEvents_OnImageClickedEvent;
+        private _DEtCellEvents_OnImageClickedEventHandler onImageClicked;
         
-        private _DEtCellEvents_OnChartClickedEventHandler _DEtCellEvents_OnChartClickedEvent;
+        private _DEtCellEvents_OnChartClickedEventHandler onChartClicked;
         
-        private _DEtCellEvents_OnKeyDownAliasCellEventHandler _DEtCellEvents_OnKeyDownAliasCellEvent;
+        private _DEtCellEvents_OnKeyDownAliasCellEventHandler onKeyDownAliasCell;
         
-        private _DEtCellEvents_OnKeyDownFieldCellEventHandler _DEtCellEvents_OnKeyDownFieldCellEvent;
+        private _DEtCellEvents_OnKeyDownFieldCellEventHandler onKeyDownFieldCell;
         
-        private _DEtCellEvents_OnInComboBoxChangedEventHandler _DEtCellEvents_OnInComboBoxChangedEvent;
+        private _DEtCellEvents_OnInComboBoxChangedEventHandler onInComboBoxChanged;
         
-        private _DEtCellEvents_OnDblClickEventHandler _DEtCellEvents_OnDblClickEvent;
+        private _DEtCellEvents_OnDblClickEventHandler onDblClick;
         
-        private _DEtCellEvents_OnClickEventHandler _DEtCellEvents_OnClickEvent;
+        private _DEtCellEvents_OnClickEventHandler onClick;
         
-        private _DEtCellEvents_OnContextMenuEventHandler _DEtCellEvents_OnContextMenuEvent;
+        private _DEtCellEvents_OnContextMenuEventHandler onContextMenu;
         
-        private _DEtCellEvents_OnAfterETCompleteEventHandler _DEtCellEvents_OnAfterETCompleteEvent;
+        private _DEtCellEvents_OnAfterETCompleteEventHandler onAfterETComplete;
         
         /// <summary>
         /// Raised when the control reports that editing of a cell has ended. It is the designer's
@@ -714,7 +714,7 @@ namespace AxETCELLLib {
             add {
                 // Snapshot of the current subscriber list. It is null when there are no handlers,
                 // and Delegate.Combine(null, value) then returns value itself.
-                _DEtCellEvents_OnExitEditEventHandler handler = this._DEtCellEvents_OnExitEditEvent;
+                _DEtCellEvents_OnExitEditEventHandler handler = this.onExitEdit;
                 _DEtCellEvents_OnExitEditEventHandler prevHandler;
                 do {
                     // prevHandler is the value the new list is built from. CompareExchange
@@ -726,13 +726,13 @@ namespace AxETCELLLib {
                     // CompareExchange returns what the field held. If another thread changed it in
                     // the meantime, the loop retries with that newer list, so neither thread's
                     // change is lost.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnExitEditEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onExitEdit, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             // Removal uses the same compare-and-swap loop as add.
             remove {
-                _DEtCellEvents_OnExitEditEventHandler handler = this._DEtCellEvents_OnExitEditEvent;
+                _DEtCellEvents_OnExitEditEventHandler handler = this.onExitEdit;
                 _DEtCellEvents_OnExitEditEventHandler prevHandler;
                 do {
                     prevHandler = handler;
@@ -740,7 +740,7 @@ namespace AxETCELLLib {
                     // was never added leaves the list unchanged, and removing the only entry
                     // leaves the field null.
                     _DEtCellEvents_OnExitEditEventHandler newHandler = ((_DEtCellEvents_OnExitEditEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnExitEditEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onExitEdit, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -752,22 +752,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnFocusCellEventHandler OnFocusCell {
             add {
-                _DEtCellEvents_OnFocusCellEventHandler handler = this._DEtCellEvents_OnFocusCellEvent;
+                _DEtCellEvents_OnFocusCellEventHandler handler = this.onFocusCell;
                 _DEtCellEvents_OnFocusCellEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnFocusCellEventHandler newHandler = ((_DEtCellEvents_OnFocusCellEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnFocusCellEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onFocusCell, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnFocusCellEventHandler handler = this._DEtCellEvents_OnFocusCellEvent;
+                _DEtCellEvents_OnFocusCellEventHandler handler = this.onFocusCell;
                 _DEtCellEvents_OnFocusCellEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnFocusCellEventHandler newHandler = ((_DEtCellEvents_OnFocusCellEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnFocusCellEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onFocusCell, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -779,22 +779,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnFileOpenedEventHandler OnFileOpened {
             add {
-                _DEtCellEvents_OnFileOpenedEventHandler handler = this._DEtCellEvents_OnFileOpenedEvent;
+                _DEtCellEvents_OnFileOpenedEventHandler handler = this.onFileOpened;
                 _DEtCellEvents_OnFileOpenedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnFileOpenedEventHandler newHandler = ((_DEtCellEvents_OnFileOpenedEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnFileOpenedEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onFileOpened, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnFileOpenedEventHandler handler = this._DEtCellEvents_OnFileOpenedEvent;
+                _DEtCellEvents_OnFileOpenedEventHandler handler = this.onFileOpened;
                 _DEtCellEvents_OnFileOpenedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnFileOpenedEventHandler newHandler = ((_DEtCellEvents_OnFileOpenedEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnFileOpenedEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onFileOpened, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -806,22 +806,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnInPlaceButtonClickedEventHandler OnInPlaceButtonClicked {
             add {
-                _DEtCellEvents_OnInPlaceButtonClickedEventHandler handler = this._DEtCellEvents_OnInPlaceButtonClickedEvent;
+                _DEtCellEvents_OnInPlaceButtonClickedEventHandler handler = this.onInPlaceButtonClicked;
                 _DEtCellEvents_OnInPlaceButtonClickedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnInPlaceButtonClickedEventHandler newHandler = ((_DEtCellEvents_OnInPlaceButtonClickedEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnInPlaceButtonClickedEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onInPlaceButtonClicked, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnInPlaceButtonClickedEventHandler handler = this._DEtCellEvents_OnInPlaceButtonClickedEvent;
+                _DEtCellEvents_OnInPlaceButtonClickedEventHandler handler = this.onInPlaceButtonClicked;
                 _DEtCellEvents_OnInPlaceButtonClickedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnInPlaceButtonClickedEventHandler newHandler = ((_DEtCellEvents_OnInPlaceButtonClickedEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnInPlaceButtonClickedEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onInPlaceButtonClicked, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -833,22 +833,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnKeyDownEventHandler OnKeyDown {
             add {
-                _DEtCellEvents_OnKeyDownEventHandler handler = this._DEtCellEvents_OnKeyDownEvent;
+                _DEtCellEvents_OnKeyDownEventHandler handler = this.onKeyDown;
                 _DEtCellEvents_OnKeyDownEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnKeyDownEventHandler newHandler = ((_DEtCellEvents_OnKeyDownEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnKeyDownEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onKeyDown, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnKeyDownEventHandler handler = this._DEtCellEvents_OnKeyDownEvent;
+                _DEtCellEvents_OnKeyDownEventHandler handler = this.onKeyDown;
                 _DEtCellEvents_OnKeyDownEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnKeyDownEventHandler newHandler = ((_DEtCellEvents_OnKeyDownEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnKeyDownEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onKeyDown, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -860,22 +860,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnExitAliasCellEditEventHandler OnExitAliasCellEdit {
             add {
-                _DEtCellEvents_OnExitAliasCellEditEventHandler handler = this._DEtCellEvents_OnExitAliasCellEditEvent;
+                _DEtCellEvents_OnExitAliasCellEditEventHandler handler = this.onExitAliasCellEdit;
                 _DEtCellEvents_OnExitAliasCellEditEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnExitAliasCellEditEventHandler newHandler = ((_DEtCellEvents_OnExitAliasCellEditEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnExitAliasCellEditEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onExitAliasCellEdit, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnExitAliasCellEditEventHandler handler = this._DEtCellEvents_OnExitAliasCellEditEvent;
+                _DEtCellEvents_OnExitAliasCellEditEventHandler handler = this.onExitAliasCellEdit;
                 _DEtCellEvents_OnExitAliasCellEditEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnExitAliasCellEditEventHandler newHandler = ((_DEtCellEvents_OnExitAliasCellEditEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnExitAliasCellEditEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onExitAliasCellEdit, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -887,22 +887,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnExitFieldCellEditEventHandler OnExitFieldCellEdit {
             add {
-                _DEtCellEvents_OnExitFieldCellEditEventHandler handler = this._DEtCellEvents_OnExitFieldCellEditEvent;
+                _DEtCellEvents_OnExitFieldCellEditEventHandler handler = this.onExitFieldCellEdit;
                 _DEtCellEvents_OnExitFieldCellEditEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnExitFieldCellEditEventHandler newHandler = ((_DEtCellEvents_OnExitFieldCellEditEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnExitFieldCellEditEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onExitFieldCellEdit, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnExitFieldCellEditEventHandler handler = this._DEtCellEvents_OnExitFieldCellEditEvent;
+                _DEtCellEvents_OnExitFieldCellEditEventHandler handler = this.onExitFieldCellEdit;
                 _DEtCellEvents_OnExitFieldCellEditEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnExitFieldCellEditEventHandler newHandler = ((_DEtCellEvents_OnExitFieldCellEditEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnExitFieldCellEditEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onExitFieldCellEdit, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -914,22 +914,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnFocusAliasCellEventHandler OnFocusAliasCell {
             add {
-                _DEtCellEvents_OnFocusAliasCellEventHandler handler = this._DEtCellEvents_OnFocusAliasCellEvent;
+                _DEtCellEvents_OnFocusAliasCellEventHandler handler = this.onFocusAliasCell;
                 _DEtCellEvents_OnFocusAliasCellEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnFocusAliasCellEventHandler newHandler = ((_DEtCellEvents_OnFocusAliasCellEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnFocusAliasCellEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onFocusAliasCell, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnFocusAliasCellEventHandler handler = this._DEtCellEvents_OnFocusAliasCellEvent;
+                _DEtCellEvents_OnFocusAliasCellEventHandler handler = this.onFocusAliasCell;
                 _DEtCellEvents_OnFocusAliasCellEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnFocusAliasCellEventHandler newHandler = ((_DEtCellEvents_OnFocusAliasCellEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnFocusAliasCellEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onFocusAliasCell, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -941,22 +941,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnFocusFieldCellEventHandler OnFocusFieldCell {
             add {
-                _DEtCellEvents_OnFocusFieldCellEventHandler handler = this._DEtCellEvents_OnFocusFieldCellEvent;
+                _DEtCellEvents_OnFocusFieldCellEventHandler handler = this.onFocusFieldCell;
                 _DEtCellEvents_OnFocusFieldCellEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnFocusFieldCellEventHandler newHandler = ((_DEtCellEvents_OnFocusFieldCellEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnFocusFieldCellEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onFocusFieldCell, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnFocusFieldCellEventHandler handler = this._DEtCellEvents_OnFocusFieldCellEvent;
+                _DEtCellEvents_OnFocusFieldCellEventHandler handler = this.onFocusFieldCell;
                 _DEtCellEvents_OnFocusFieldCellEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnFocusFieldCellEventHandler newHandler = ((_DEtCellEvents_OnFocusFieldCellEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnFocusFieldCellEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onFocusFieldCell, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -968,22 +968,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnClickedAliasCellButtonEventHandler OnClickedAliasCellButton {
             add {
-                _DEtCellEvents_OnClickedAliasCellButtonEventHandler handler = this._DEtCellEvents_OnClickedAliasCellButtonEvent;
+                _DEtCellEvents_OnClickedAliasCellButtonEventHandler handler = this.onClickedAliasCellButton;
                 _DEtCellEvents_OnClickedAliasCellButtonEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnClickedAliasCellButtonEventHandler newHandler = ((_DEtCellEvents_OnClickedAliasCellButtonEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnClickedAliasCellButtonEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onClickedAliasCellButton, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnClickedAliasCellButtonEventHandler handler = this._DEtCellEvents_OnClickedAliasCellButtonEvent;
+                _DEtCellEvents_OnClickedAliasCellButtonEventHandler handler = this.onClickedAliasCellButton;
                 _DEtCellEvents_OnClickedAliasCellButtonEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnClickedAliasCellButtonEventHandler newHandler = ((_DEtCellEvents_OnClickedAliasCellButtonEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnClickedAliasCellButtonEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onClickedAliasCellButton, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -995,22 +995,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnClickedFieldCellButtonEventHandler OnClickedFieldCellButton {
             add {
-                _DEtCellEvents_OnClickedFieldCellButtonEventHandler handler = this._DEtCellEvents_OnClickedFieldCellButtonEvent;
+                _DEtCellEvents_OnClickedFieldCellButtonEventHandler handler = this.onClickedFieldCellButton;
                 _DEtCellEvents_OnClickedFieldCellButtonEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnClickedFieldCellButtonEventHandler newHandler = ((_DEtCellEvents_OnClickedFieldCellButtonEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnClickedFieldCellButtonEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onClickedFieldCellButton, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnClickedFieldCellButtonEventHandler handler = this._DEtCellEvents_OnClickedFieldCellButtonEvent;
+                _DEtCellEvents_OnClickedFieldCellButtonEventHandler handler = this.onClickedFieldCellButton;
                 _DEtCellEvents_OnClickedFieldCellButtonEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnClickedFieldCellButtonEventHandler newHandler = ((_DEtCellEvents_OnClickedFieldCellButtonEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnClickedFieldCellButtonEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onClickedFieldCellButton, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -1022,22 +1022,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnImageClickedEventHandler OnImageClicked {
             add {
-                _DEtCellEvents_OnImageClickedEventHandler handler = this._DEtCellEvents_OnImageClickedEvent;
+                _DEtCellEvents_OnImageClickedEventHandler handler = this.onImageClicked;
                 _DEtCellEvents_OnImageClickedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnImageClickedEventHandler newHandler = ((_DEtCellEvents_OnImageClickedEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnImageClickedEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onImageClicked, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnImageClickedEventHandler handler = this._DEtCellEvents_OnImageClickedEvent;
+                _DEtCellEvents_OnImageClickedEventHandler handler = this.onImageClicked;
                 _DEtCellEvents_OnImageClickedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnImageClickedEventHandler newHandler = ((_DEtCellEvents_OnImageClickedEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnImageClickedEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onImageClicked, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -1049,22 +1049,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnChartClickedEventHandler OnChartClicked {
             add {
-                _DEtCellEvents_OnChartClickedEventHandler handler = this._DEtCellEvents_OnChartClickedEvent;
+                _DEtCellEvents_OnChartClickedEventHandler handler = this.onChartClicked;
                 _DEtCellEvents_OnChartClickedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnChartClickedEventHandler newHandler = ((_DEtCellEvents_OnChartClickedEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnChartClickedEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onChartClicked, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnChartClickedEventHandler handler = this._DEtCellEvents_OnChartClickedEvent;
+                _DEtCellEvents_OnChartClickedEventHandler handler = this.onChartClicked;
                 _DEtCellEvents_OnChartClickedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnChartClickedEventHandler newHandler = ((_DEtCellEvents_OnChartClickedEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnChartClickedEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onChartClicked, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -1076,22 +1076,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnKeyDownAliasCellEventHandler OnKeyDownAliasCell {
             add {
-                _DEtCellEvents_OnKeyDownAliasCellEventHandler handler = this._DEtCellEvents_OnKeyDownAliasCellEvent;
+                _DEtCellEvents_OnKeyDownAliasCellEventHandler handler = this.onKeyDownAliasCell;
                 _DEtCellEvents_OnKeyDownAliasCellEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnKeyDownAliasCellEventHandler newHandler = ((_DEtCellEvents_OnKeyDownAliasCellEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnKeyDownAliasCellEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onKeyDownAliasCell, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnKeyDownAliasCellEventHandler handler = this._DEtCellEvents_OnKeyDownAliasCellEvent;
+                _DEtCellEvents_OnKeyDownAliasCellEventHandler handler = this.onKeyDownAliasCell;
                 _DEtCellEvents_OnKeyDownAliasCellEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnKeyDownAliasCellEventHandler newHandler = ((_DEtCellEvents_OnKeyDownAliasCellEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnKeyDownAliasCellEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onKeyDownAliasCell, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -1102,22 +1102,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnKeyDownFieldCellEventHandler OnKeyDownFieldCell {
             add {
-                _DEtCellEvents_OnKeyDownFieldCellEventHandler handler = this._DEtCellEvents_OnKeyDownFieldCellEvent;
+                _DEtCellEvents_OnKeyDownFieldCellEventHandler handler = this.onKeyDownFieldCell;
                 _DEtCellEvents_OnKeyDownFieldCellEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnKeyDownFieldCellEventHandler newHandler = ((_DEtCellEvents_OnKeyDownFieldCellEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnKeyDownFieldCellEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onKeyDownFieldCell, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnKeyDownFieldCellEventHandler handler = this._DEtCellEvents_OnKeyDownFieldCellEvent;
+                _DEtCellEvents_OnKeyDownFieldCellEventHandler handler = this.onKeyDownFieldCell;
                 _DEtCellEvents_OnKeyDownFieldCellEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnKeyDownFieldCellEventHandler newHandler = ((_DEtCellEvents_OnKeyDownFieldCellEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnKeyDownFieldCellEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onKeyDownFieldCell, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -1129,22 +1129,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnInComboBoxChangedEventHandler OnInComboBoxChanged {
             add {
-                _DEtCellEvents_OnInComboBoxChangedEventHandler handler = this._DEtCellEvents_OnInComboBoxChangedEvent;
+                _DEtCellEvents_OnInComboBoxChangedEventHandler handler = this.onInComboBoxChanged;
                 _DEtCellEvents_OnInComboBoxChangedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnInComboBoxChangedEventHandler newHandler = ((_DEtCellEvents_OnInComboBoxChangedEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnInComboBoxChangedEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onInComboBoxChanged, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnInComboBoxChangedEventHandler handler = this._DEtCellEvents_OnInComboBoxChangedEvent;
+                _DEtCellEvents_OnInComboBoxChangedEventHandler handler = this.onInComboBoxChanged;
                 _DEtCellEvents_OnInComboBoxChangedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnInComboBoxChangedEventHandler newHandler = ((_DEtCellEvents_OnInComboBoxChangedEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnInComboBoxChangedEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onInComboBoxChanged, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -1156,22 +1156,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnDblClickEventHandler OnDblClick {
             add {
-                _DEtCellEvents_OnDblClickEventHandler handler = this._DEtCellEvents_OnDblClickEvent;
+                _DEtCellEvents_OnDblClickEventHandler handler = this.onDblClick;
                 _DEtCellEvents_OnDblClickEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnDblClickEventHandler newHandler = ((_DEtCellEvents_OnDblClickEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnDblClickEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onDblClick, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnDblClickEventHandler handler = this._DEtCellEvents_OnDblClickEvent;
+                _DEtCellEvents_OnDblClickEventHandler handler = this.onDblClick;
                 _DEtCellEvents_OnDblClickEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnDblClickEventHandler newHandler = ((_DEtCellEvents_OnDblClickEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnDblClickEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onDblClick, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -1183,22 +1183,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnClickEventHandler OnClick {
             add {
-                _DEtCellEvents_OnClickEventHandler handler = this._DEtCellEvents_OnClickEvent;
+                _DEtCellEvents_OnClickEventHandler handler = this.onClick;
                 _DEtCellEvents_OnClickEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnClickEventHandler newHandler = ((_DEtCellEvents_OnClickEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnClickEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onClick, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnClickEventHandler handler = this._DEtCellEvents_OnClickEvent;
+                _DEtCellEvents_OnClickEventHandler handler = this.onClick;
                 _DEtCellEvents_OnClickEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnClickEventHandler newHandler = ((_DEtCellEvents_OnClickEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnClickEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onClick, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -1210,22 +1210,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnContextMenuEventHandler OnContextMenu {
             add {
-                _DEtCellEvents_OnContextMenuEventHandler handler = this._DEtCellEvents_OnContextMenuEvent;
+                _DEtCellEvents_OnContextMenuEventHandler handler = this.onContextMenu;
                 _DEtCellEvents_OnContextMenuEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnContextMenuEventHandler newHandler = ((_DEtCellEvents_OnContextMenuEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnContextMenuEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onContextMenu, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnContextMenuEventHandler handler = this._DEtCellEvents_OnContextMenuEvent;
+                _DEtCellEvents_OnContextMenuEventHandler handler = this.onContextMenu;
                 _DEtCellEvents_OnContextMenuEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnContextMenuEventHandler newHandler = ((_DEtCellEvents_OnContextMenuEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnContextMenuEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onContextMenu, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -1236,22 +1236,22 @@ namespace AxETCELLLib {
         /// </summary>
         public event _DEtCellEvents_OnAfterETCompleteEventHandler OnAfterETComplete {
             add {
-                _DEtCellEvents_OnAfterETCompleteEventHandler handler = this._DEtCellEvents_OnAfterETCompleteEvent;
+                _DEtCellEvents_OnAfterETCompleteEventHandler handler = this.onAfterETComplete;
                 _DEtCellEvents_OnAfterETCompleteEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnAfterETCompleteEventHandler newHandler = ((_DEtCellEvents_OnAfterETCompleteEventHandler)(global::System.Delegate.Combine(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnAfterETCompleteEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onAfterETComplete, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
             remove {
-                _DEtCellEvents_OnAfterETCompleteEventHandler handler = this._DEtCellEvents_OnAfterETCompleteEvent;
+                _DEtCellEvents_OnAfterETCompleteEventHandler handler = this.onAfterETComplete;
                 _DEtCellEvents_OnAfterETCompleteEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     _DEtCellEvents_OnAfterETCompleteEventHandler newHandler = ((_DEtCellEvents_OnAfterETCompleteEventHandler)(global::System.Delegate.Remove(prevHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this._DEtCellEvents_OnAfterETCompleteEvent, newHandler, prevHandler);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.onAfterETComplete, newHandler, prevHandler);
                 }
                     while ((handler != prevHandler));
             }
@@ -3473,8 +3473,8 @@ namespace AxETCELLLib {
         /// </summary>
         internal void RaiseOnOnExitEdit(object sender, _DEtCellEvents_OnExitEditEvent e) {
             // The same check-then-invoke pattern is used by every Raise method below.
-            if ((this._DEtCellEvents_OnExitEditEvent != null)) {
-                this._DEtCellEvents_OnExitEditEvent(sender, e);
+            if ((this.onExitEdit != null)) {
+                this.onExitEdit(sender, e);
             }
         }
         
@@ -3482,8 +3482,8 @@ namespace AxETCELLLib {
         /// Invokes the OnFocusCell subscribers, if any, with the wrapper as sender.
         /// </summary>
         internal void RaiseOnOnFocusCell(object sender, _DEtCellEvents_OnFocusCellEvent e) {
-            if ((this._DEtCellEvents_OnFocusCellEvent != null)) {
-                this._DEtCellEvents_OnFocusCellEvent(sender, e);
+            if ((this.onFocusCell != null)) {
+                this.onFocusCell(sender, e);
             }
         }
         
@@ -3491,8 +3491,8 @@ namespace AxETCELLLib {
         /// Invokes the OnFileOpened subscribers, if any. The event object carries no data.
         /// </summary>
         internal void RaiseOnOnFileOpened(object sender, _DEtCellEvents_OnFileOpenedEvent e) {
-            if ((this._DEtCellEvents_OnFileOpenedEvent != null)) {
-                this._DEtCellEvents_OnFileOpenedEvent(sender, e);
+            if ((this.onFileOpened != null)) {
+                this.onFileOpened(sender, e);
             }
         }
         
@@ -3500,8 +3500,8 @@ namespace AxETCELLLib {
         /// Invokes the OnInPlaceButtonClicked subscribers, if any.
         /// </summary>
         internal void RaiseOnOnInPlaceButtonClicked(object sender, _DEtCellEvents_OnInPlaceButtonClickedEvent e) {
-            if ((this._DEtCellEvents_OnInPlaceButtonClickedEvent != null)) {
-                this._DEtCellEvents_OnInPlaceButtonClickedEvent(sender, e);
+            if ((this.onInPlaceButtonClicked != null)) {
+                this.onInPlaceButtonClicked(sender, e);
             }
         }
         
@@ -3510,8 +3510,8 @@ namespace AxETCELLLib {
         /// Control.KeyDown.
         /// </summary>
         internal void RaiseOnOnKeyDown(object sender, _DEtCellEvents_OnKeyDownEvent e) {
-            if ((this._DEtCellEvents_OnKeyDownEvent != null)) {
-                this._DEtCellEvents_OnKeyDownEvent(sender, e);
+            if ((this.onKeyDown != null)) {
+                this.onKeyDown(sender, e);
             }
         }
         
@@ -3519,8 +3519,8 @@ namespace AxETCELLLib {
         /// Invokes the OnExitAliasCellEdit subscribers, if any.
         /// </summary>
         internal void RaiseOnOnExitAliasCellEdit(object sender, _DEtCellEvents_OnExitAliasCellEditEvent e) {
-            if ((this._DEtCellEvents_OnExitAliasCellEditEvent != null)) {
-                this._DEtCellEvents_OnExitAliasCellEditEvent(sender, e);
+            if ((this.onExitAliasCellEdit != null)) {
+                this.onExitAliasCellEdit(sender, e);
             }
         }
         
@@ -3528,8 +3528,8 @@ namespace AxETCELLLib {
         /// Invokes the OnExitFieldCellEdit subscribers, if any.
         /// </summary>
         internal void RaiseOnOnExitFieldCellEdit(object sender, _DEtCellEvents_OnExitFieldCellEditEvent e) {
-            if ((this._DEtCellEvents_OnExitFieldCellEditEvent != null)) {
-                this._DEtCellEvents_OnExitFieldCellEditEvent(sender, e);
+            if ((this.onExitFieldCellEdit != null)) {
+                this.onExitFieldCellEdit(sender, e);
             }
         }
         
@@ -3537,8 +3537,8 @@ namespace AxETCELLLib {
         /// Invokes the OnFocusAliasCell subscribers, if any.
         /// </summary>
         internal void RaiseOnOnFocusAliasCell(object sender, _DEtCellEvents_OnFocusAliasCellEvent e) {
-            if ((this._DEtCellEvents_OnFocusAliasCellEvent != null)) {
-                this._DEtCellEvents_OnFocusAliasCellEvent(sender, e);
+            if ((this.onFocusAliasCell != null)) {
+                this.onFocusAliasCell(sender, e);
             }
         }
         
@@ -3546,8 +3546,8 @@ namespace AxETCELLLib {
         /// Invokes the OnFocusFieldCell subscribers, if any.
         /// </summary>
         internal void RaiseOnOnFocusFieldCell(object sender, _DEtCellEvents_OnFocusFieldCellEvent e) {
-            if ((this._DEtCellEvents_OnFocusFieldCellEvent != null)) {
-                this._DEtCellEvents_OnFocusFieldCellEvent(sender, e);
+            if ((this.onFocusFieldCell != null)) {
+                this.onFocusFieldCell(sender, e);
             }
         }
         
@@ -3555,8 +3555,8 @@ namespace AxETCELLLib {
         /// Invokes the OnClickedAliasCellButton subscribers, if any.
         /// </summary>
         internal void RaiseOnOnClickedAliasCellButton(object sender, _DEtCellEvents_OnClickedAliasCellButtonEvent e) {
-            if ((this._DEtCellEvents_OnClickedAliasCellButtonEvent != null)) {
-                this._DEtCellEvents_OnClickedAliasCellButtonEvent(sender, e);
+            if ((this.onClickedAliasCellButton != null)) {
+                this.onClickedAliasCellButton(sender, e);
             }
         }
         
@@ -3564,8 +3564,8 @@ namespace AxETCELLLib {
         /// Invokes the OnClickedFieldCellButton subscribers, if any.
         /// </summary>
         internal void RaiseOnOnClickedFieldCellButton(object sender, _DEtCellEvents_OnClickedFieldCellButtonEvent e) {
-            if ((this._DEtCellEvents_OnClickedFieldCellButtonEvent != null)) {
-                this._DEtCellEvents_OnClickedFieldCellButtonEvent(sender, e);
+            if ((this.onClickedFieldCellButton != null)) {
+                this.onClickedFieldCellButton(sender, e);
             }
         }
         
@@ -3573,8 +3573,8 @@ namespace AxETCELLLib {
         /// Invokes the OnImageClicked subscribers, if any.
         /// </summary>
         internal void RaiseOnOnImageClicked(object sender, _DEtCellEvents_OnImageClickedEvent e) {
-            if ((this._DEtCellEvents_OnImageClickedEvent != null)) {
-                this._DEtCellEvents_OnImageClickedEvent(sender, e);
+            if ((this.onImageClicked != null)) {
+                this.onImageClicked(sender, e);
             }
         }
         
@@ -3582,8 +3582,8 @@ namespace AxETCELLLib {
         /// Invokes the OnChartClicked subscribers, if any.
         /// </summary>
         internal void RaiseOnOnChartClicked(object sender, _DEtCellEvents_OnChartClickedEvent e) {
-            if ((this._DEtCellEvents_OnChartClickedEvent != null)) {
-                this._DEtCellEvents_OnChartClickedEvent(sender, e);
+            if ((this.onChartClicked != null)) {
+                this.onChartClicked(sender, e);
             }
         }
         
@@ -3591,8 +3591,8 @@ namespace AxETCELLLib {
         /// Invokes the OnKeyDownAliasCell subscribers, if any.
         /// </summary>
         internal void RaiseOnOnKeyDownAliasCell(object sender, _DEtCellEvents_OnKeyDownAliasCellEvent e) {
-            if ((this._DEtCellEvents_OnKeyDownAliasCellEvent != null)) {
-                this._DEtCellEvents_OnKeyDownAliasCellEvent(sender, e);
+            if ((this.onKeyDownAliasCell != null)) {
+                this.onKeyDownAliasCell(sender, e);
             }
         }
         
@@ -3600,8 +3600,8 @@ namespace AxETCELLLib {
         /// Invokes the OnKeyDownFieldCell subscribers, if any.
         /// </summary>
         internal void RaiseOnOnKeyDownFieldCell(object sender, _DEtCellEvents_OnKeyDownFieldCellEvent e) {
-            if ((this._DEtCellEvents_OnKeyDownFieldCellEvent != null)) {
-                this._DEtCellEvents_OnKeyDownFieldCellEvent(sender, e);
+            if ((this.onKeyDownFieldCell != null)) {
+                this.onKeyDownFieldCell(sender, e);
             }
         }
         
@@ -3609,8 +3609,8 @@ namespace AxETCELLLib {
         /// Invokes the OnInComboBoxChanged subscribers, if any.
         /// </summary>
         internal void RaiseOnOnInComboBoxChanged(object sender, _DEtCellEvents_OnInComboBoxChangedEvent e) {
-            if ((this._DEtCellEvents_OnInComboBoxChangedEvent != null)) {
-                this._DEtCellEvents_OnInComboBoxChangedEvent(sender, e);
+            if ((this.onInComboBoxChanged != null)) {
+                this.onInComboBoxChanged(sender, e);
             }
         }
         
@@ -3618,8 +3618,8 @@ namespace AxETCELLLib {
         /// Invokes the OnDblClick subscribers, if any. This is separate from Control.DoubleClick.
         /// </summary>
         internal void RaiseOnOnDblClick(object sender, _DEtCellEvents_OnDblClickEvent e) {
-            if ((this._DEtCellEvents_OnDblClickEvent != null)) {
-                this._DEtCellEvents_OnDblClickEvent(sender, e);
+            if ((this.onDblClick != null)) {
+                this.onDblClick(sender, e);
             }
         }
         
@@ -3627,8 +3627,8 @@ namespace AxETCELLLib {
         /// Invokes the OnClick subscribers, if any. This is separate from Control.Click.
         /// </summary>
         internal void RaiseOnOnClick(object sender, _DEtCellEvents_OnClickEvent e) {
-            if ((this._DEtCellEvents_OnClickEvent != null)) {
-                this._DEtCellEvents_OnClickEvent(sender, e);
+            if ((this.onClick != null)) {
+                this.onClick(sender, e);
             }
         }
         
@@ -3636,8 +3636,8 @@ namespace AxETCELLLib {
         /// Invokes the OnContextMenu subscribers, if any.
         /// </summary>
         internal void RaiseOnOnContextMenu(object sender, _DEtCellEvents_OnContextMenuEvent e) {
-            if ((this._DEtCellEvents_OnContextMenuEvent != null)) {
-                this._DEtCellEvents_OnContextMenuEvent(sender, e);
+            if ((this.onContextMenu != null)) {
+                this.onContextMenu(sender, e);
             }
         }
         
@@ -3645,8 +3645,8 @@ namespace AxETCELLLib {
         /// Invokes the OnAfterETComplete subscribers, if any.
         /// </summary>
         internal void RaiseOnOnAfterETComplete(object sender, _DEtCellEvents_OnAfterETCompleteEvent e) {
-            if ((this._DEtCellEvents_OnAfterETCompleteEvent != null)) {
-                this._DEtCellEvents_OnAfterETCompleteEvent(sender, e);
+            if ((this.onAfterETComplete != null)) {
+                this.onAfterETComplete(sender, e);
             }
         }
     }
