@@ -774,8 +774,8 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// Raised after the control reports a file was opened. The event object carries no data, so
-        /// handlers must read FileName or GetCurFileName themselves.
+        /// Raised after the control reports a file was opened, with the file name, error number and
+        /// error text in the event object.
         /// </summary>
         public event _DEtCellEvents_OnFileOpenedEventHandler OnFileOpened {
             add {
@@ -909,8 +909,8 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// Carries the alias name plus lRow, lCol, lRowEx and lColEx as the control supplies them.
-        /// Add and remove are lock-free.
+        /// Carries the row, column, alias name and value of the cell, the focus and edit flags, and
+        /// the window handle, position and size. Add and remove are lock-free.
         /// </summary>
         public event _DEtCellEvents_OnFocusAliasCellEventHandler OnFocusAliasCell {
             add {
@@ -1017,7 +1017,7 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// Raised with row, column and image name when the control reports an image click. Add and
+        /// Raised with row, column and alias name when the control reports an image click. Add and
         /// remove are lock-free.
         /// </summary>
         public event _DEtCellEvents_OnImageClickedEventHandler OnImageClicked {
@@ -1124,8 +1124,8 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// Carries row, column and the new combo index from the control. Add and remove are
-        /// lock-free.
+        /// Carries the selected index and the row and column counts from the control. Add and
+        /// remove are lock-free.
         /// </summary>
         public event _DEtCellEvents_OnInComboBoxChangedEventHandler OnInComboBoxChanged {
             add {
@@ -1151,7 +1151,7 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// The control's own double-click notification with no arguments. It is distinct from
+        /// The control's own double-click notification, with row and column. It is distinct from
         /// Control.DoubleClick on the host and has its own subscriber list.
         /// </summary>
         public event _DEtCellEvents_OnDblClickEventHandler OnDblClick {
@@ -1178,7 +1178,7 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// The control's own click notification with no arguments. It is distinct from
+        /// The control's own click notification, with row and column. It is distinct from
         /// Control.Click on the host and has its own subscriber list.
         /// </summary>
         public event _DEtCellEvents_OnClickEventHandler OnClick {
@@ -1205,8 +1205,8 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// Carries item ID, name, script and type for a context-menu choice. The entries come from
-        /// AddMenu.
+        /// Carries the row and column, window handle and position where the context menu was
+        /// asked for.
         /// </summary>
         public event _DEtCellEvents_OnContextMenuEventHandler OnContextMenu {
             add {
@@ -1232,7 +1232,7 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// Carries a single type code from the control. Add and remove are lock-free.
+        /// Carries the first row, last row and count from the control. Add and remove are lock-free.
         /// </summary>
         public event _DEtCellEvents_OnAfterETCompleteEventHandler OnAfterETComplete {
             add {
@@ -2116,8 +2116,7 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// Shows the menu built with AddMenu. The choice arrives through OnContextMenu, not through
-        /// this return value.
+        /// Shows the menu built with AddMenu.
         /// </summary>
         public virtual bool PopupMenu() {
             if ((this.ocx == null)) {
@@ -2127,8 +2126,8 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// The name and script are what OnContextMenu later reports for the item. The type is a
-        /// short code.
+        /// Adds an item with a name and script to the menu PopupMenu shows. The type is a short
+        /// code.
         /// </summary>
         public virtual bool AddMenu(string strName, string strScript, short nType) {
             if ((this.ocx == null)) {
@@ -3488,7 +3487,7 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// Invokes the OnFileOpened subscribers, if any. The event object carries no data.
+        /// Invokes the OnFileOpened subscribers, if any.
         /// </summary>
         internal void RaiseOnOnFileOpened(object sender, _DEtCellEvents_OnFileOpenedEvent e) {
             if ((this.onFileOpened != null)) {
