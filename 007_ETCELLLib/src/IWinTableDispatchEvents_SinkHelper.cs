@@ -53,90 +53,91 @@ namespace ETCELLLib
         public int m_dwCookie;
         
         #region IWinTableDispatchEvents Members
-        public void OnExitEdit(short a, short b, string c, string d, string e, string f, ref bool g)
+        public void OnExitEdit(short nRow, short nCol, string sCellValue, string sCellScript, string sCellFormula, string sLinkNode, ref bool bMoveNextCell)
         {
             // The null check lets the component raise any event whether or not a handler is
             // attached; calling a null delegate would throw instead.
             if ((this.m_OnExitEditDelegate != null))
             {
-                // g is passed by ref so a value set by the handler flows back to the component
-                // when this method returns. With no handler, g goes back exactly as received.
-                this.m_OnExitEditDelegate(a, b, c, d, e, f, ref g);
+                // bMoveNextCell is passed by ref so a value set by the handler flows back to the
+                // component when this method returns. With no handler, it goes back exactly as received.
+                this.m_OnExitEditDelegate(nRow, nCol, sCellValue, sCellScript, sCellFormula, sLinkNode, ref bMoveNextCell);
             }
         }
         
-        public void OnExitAliasCellEdit(short a, short b, string c, string d, ref bool e)
+        public void OnExitAliasCellEdit(short row, short col, string AliasName, string sCellValue, ref bool bMoveNextCell)
         {
             if ((this.m_OnExitAliasCellEditDelegate != null))
             {
-                this.m_OnExitAliasCellEditDelegate(a, b, c, d, ref e);
+                this.m_OnExitAliasCellEditDelegate(row, col, AliasName, sCellValue, ref bMoveNextCell);
             }
         }
         
-        public void OnExitFieldCellEdit(short a, short b, string c, string d, ref bool e)
+        public void OnExitFieldCellEdit(short row, short col, string FieldName, string FieldValue, ref bool bMoveNextCell)
         {
             if ((this.m_OnExitFieldCellEditDelegate != null))
             {
-                this.m_OnExitFieldCellEditDelegate(a, b, c, d, ref e);
+                this.m_OnExitFieldCellEditDelegate(row, col, FieldName, FieldValue, ref bMoveNextCell);
             }
         }
         
         /// <summary>
-        /// d and e are by-ref flags the handler may change; every other argument is only passed
-        /// through in the same order.
+        /// bFocusCell and bEditCell are by-ref flags the handler may change; every other argument
+        /// is only passed through in the same order.
         /// </summary>
-        public void OnFocusCell(short a, short b, string c, ref bool d, ref bool e, int f, short g, short h, short i, short j)
+        public void OnFocusCell(short row, short col, string cellValue, ref bool bFocusCell, ref bool bEditCell, int HWnd, short x, short y, short CellWidth, short CellHeight)
         {
             if ((this.m_OnFocusCellDelegate != null))
             {
-                this.m_OnFocusCellDelegate(a, b, c, ref d, ref e, f, g, h, i, j);
+                this.m_OnFocusCellDelegate(row, col, cellValue, ref bFocusCell, ref bEditCell, HWnd, x, y, CellWidth, CellHeight);
             }
         }
         
-        public void OnFocusAliasCell(short a, short b, string c, string d, ref bool e, ref bool f, int g, short h, short i, short j, short k)
+        public void OnFocusAliasCell(short row, short col, string AliasName, string cellValue, ref bool bFocusCell, ref bool bEditCell, int HWnd, short x, short y, short CellWidth, short CellHeight)
         {
             if ((this.m_OnFocusAliasCellDelegate != null))
             {
-                this.m_OnFocusAliasCellDelegate(a, b, c, d, ref e, ref f, g, h, i, j, k);
+                this.m_OnFocusAliasCellDelegate(row, col, AliasName, cellValue, ref bFocusCell, ref bEditCell, HWnd, x, y, CellWidth, CellHeight);
             }
         }
         
         /// <summary>
-        /// Unlike OnFocusAliasCell, this event carries an extra short (e) before its by-ref flags,
+        /// Unlike OnFocusAliasCell, this event carries an extra short (RecordID) before its by-ref flags,
         /// so the ref positions shift by one.
         /// </summary>
-        public void OnFocusFieldCell(short a, short b, string c, string d, short e, ref bool f, ref bool g, int h, short i, short j, short k, short l)
+        public void OnFocusFieldCell(short row, short col, string FieldName, string FieldValue, short RecordID, ref bool bFocusCell, ref bool bEditCell, int HWnd, short x, short y, short CellWidth, short CellHeight)
         {
             if ((this.m_OnFocusFieldCellDelegate != null))
             {
-                this.m_OnFocusFieldCellDelegate(a, b, c, d, e, ref f, ref g, h, i, j, k, l);
+                this.m_OnFocusFieldCellDelegate(row, col, FieldName, FieldValue, RecordID, ref bFocusCell, ref bEditCell, HWnd, x, y, CellWidth, CellHeight);
             }
         }
         
         /// <summary>
-        /// d is the only value the handler can return to the component for this keystroke.
+        /// bEtCellCtrlDisposeKeyDown is the only value the handler can return to the component for
+        /// this keystroke.
         /// </summary>
-        public void OnKeyDown(short a, short b, short c, ref bool d)
+        public void OnKeyDown(short nChar, short nRepCnt, short nFlags, ref bool bEtCellCtrlDisposeKeyDown)
         {
             if ((this.m_OnKeyDownDelegate != null))
             {
-                this.m_OnKeyDownDelegate(a, b, c, ref d);
+                this.m_OnKeyDownDelegate(nChar, nRepCnt, nFlags, ref bEtCellCtrlDisposeKeyDown);
             }
         }
         
-        public void OnKeyDownAliasCell(short a, short b, short c, string d, string e, ref bool f)
+        public void OnKeyDownAliasCell(short nChar, short nRepCnt, short nFlags, string AliasName, string sCellValue, ref bool bEtCellCtrlDisposeKeyDown)
         {
             if ((this.m_OnKeyDownAliasCellDelegate != null))
             {
-                this.m_OnKeyDownAliasCellDelegate(a, b, c, d, e, ref f);
+                this.m_OnKeyDownAliasCellDelegate(nChar, nRepCnt, nFlags, AliasName, sCellValue, ref bEtCellCtrlDisposeKeyDown);
             }
         }
         
-        public void OnKeyDownFieldCell(short a, short b, short c, string d, string e, short f, ref bool g)
+        public void OnKeyDownFieldCell(short nChar, short nRepCnt, short nFlags, string FieldName, string FieldValue, short RecordID, ref bool bEtCellCtrlDisposeKeyDown)
         {
             if ((this.m_OnKeyDownFieldCellDelegate != null))
             {
-                this.m_OnKeyDownFieldCellDelegate(a, b, c, d, e, f, ref g);
+                this.m_OnKeyDownFieldCellDelegate(nChar, nRepCnt, nFlags, FieldName, FieldValue, RecordID, ref bEtCellCtrlDisposeKeyDown);
             }
         }
         
@@ -144,31 +145,31 @@ namespace ETCELLLib
         /// Button-click events have no by-ref arguments, so a handler cannot send anything back
         /// through them.
         /// </summary>
-        public void OnInPlaceButtonClicked(short a, short b, string c, int d, short e, short f, short g, short h)
+        public void OnInPlaceButtonClicked(short row, short col, string sCellValue, int HWnd, short x, short y, short CellWidth, short CellHeight)
         {
             if ((this.m_OnInPlaceButtonClickedDelegate != null))
             {
-                this.m_OnInPlaceButtonClickedDelegate(a, b, c, d, e, f, g, h);
+                this.m_OnInPlaceButtonClickedDelegate(row, col, sCellValue, HWnd, x, y, CellWidth, CellHeight);
             }
         }
         
-        public void OnClickedAliasCellButton(short a, short b, string c, string d, int e, short f, short g, short h, short i)
+        public void OnClickedAliasCellButton(short row, short col, string AliasName, string cellValue, int HWnd, short x, short y, short CellWidth, short CellHeight)
         {
             if ((this.m_OnClickedAliasCellButtonDelegate != null))
             {
-                this.m_OnClickedAliasCellButtonDelegate(a, b, c, d, e, f, g, h, i);
+                this.m_OnClickedAliasCellButtonDelegate(row, col, AliasName, cellValue, HWnd, x, y, CellWidth, CellHeight);
             }
         }
         
         /// <summary>
-        /// The int and short positions differ from OnClickedAliasCellButton (e is a short here, f
-        /// is the int), so the two delegate signatures are not interchangeable.
+        /// The int and short positions differ from OnClickedAliasCellButton (RecordID is a short
+        /// here, HWnd the int after it), so the two delegate signatures are not interchangeable.
         /// </summary>
-        public void OnClickedFieldCellButton(short a, short b, string c, string d, short e, int f, short g, short h, short i, short j)
+        public void OnClickedFieldCellButton(short row, short col, string FieldName, string FieldValue, short RecordID, int HWnd, short x, short y, short CellWidth, short CellHeight)
         {
             if ((this.m_OnClickedFieldCellButtonDelegate != null))
             {
-                this.m_OnClickedFieldCellButtonDelegate(a, b, c, d, e, f, g, h, i, j);
+                this.m_OnClickedFieldCellButtonDelegate(row, col, FieldName, FieldValue, RecordID, HWnd, x, y, CellWidth, CellHeight);
             }
         }
         
@@ -176,43 +177,43 @@ namespace ETCELLLib
         /// OnInComboBoxChanged, OnDblClick, OnClick, OnContextMenu and OnAfterETComplete are
         /// notification-only: none of their arguments is by-ref.
         /// </summary>
-        public void OnInComboBoxChanged(short a, short b, short c)
+        public void OnInComboBoxChanged(short nSelectIndex, short nRowCount, short nColCount)
         {
             if ((this.m_OnInComboBoxChangedDelegate != null))
             {
-                this.m_OnInComboBoxChangedDelegate(a, b, c);
+                this.m_OnInComboBoxChangedDelegate(nSelectIndex, nRowCount, nColCount);
             }
         }
         
-        public void OnDblClick(short a, short b)
+        public void OnDblClick(short row, short col)
         {
             if ((this.m_OnDblClickDelegate != null))
             {
-                this.m_OnDblClickDelegate(a, b);
+                this.m_OnDblClickDelegate(row, col);
             }
         }
         
-        public void OnClick(short a, short b)
+        public void OnClick(short row, short col)
         {
             if ((this.m_OnClickDelegate != null))
             {
-                this.m_OnClickDelegate(a, b);
+                this.m_OnClickDelegate(row, col);
             }
         }
         
-        public void OnContextMenu(short a, short b, int c, short d, short e)
+        public void OnContextMenu(short row, short col, int HWnd, short x, short y)
         {
             if ((this.m_OnContextMenuDelegate != null))
             {
-                this.m_OnContextMenuDelegate(a, b, c, d, e);
+                this.m_OnContextMenuDelegate(row, col, HWnd, x, y);
             }
         }
         
-        public void OnAfterETComplete(short a, short b, short c)
+        public void OnAfterETComplete(short nETFirstRow, short nETLastRow, short nETCount)
         {
             if ((this.m_OnAfterETCompleteDelegate != null))
             {
-                this.m_OnAfterETCompleteDelegate(a, b, c);
+                this.m_OnAfterETCompleteDelegate(nETFirstRow, nETLastRow, nETCount);
             }
         }
         #endregion

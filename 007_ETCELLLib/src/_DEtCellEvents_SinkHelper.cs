@@ -62,181 +62,182 @@ namespace ETCELLLib
 		public int m_dwCookie;
 
 		/// <summary>
-		/// bCancel is passed by ref, so a value the handler assigns goes back to the grid. If
+		/// bMoveNextCell is passed by ref, so a value the handler assigns goes back to the grid. If
 		/// several handlers are combined, each one receives the value the previous one left, and
 		/// the grid gets the value from the last one.
 		/// </summary>
-		public void OnExitEdit(short lRow, short lColumn, string strNewText, string strOldText, string strCellLink, string strCellInfo, ref bool bCancel)
+		public void OnExitEdit(short nRow, short nCol, string sCellValue, string sCellScript, string sCellFormula, string sLinkNode, ref bool bMoveNextCell)
 		{
 			if (m_OnExitEditDelegate != null)
 			{
-				m_OnExitEditDelegate(lRow, lColumn, strNewText, strOldText, strCellLink, strCellInfo, ref bCancel);
+				m_OnExitEditDelegate(nRow, nCol, sCellValue, sCellScript, sCellFormula, sLinkNode, ref bMoveNextCell);
 			}
 		}
 
 		/// <summary>
-		/// bReadOnly and bEatUp go back to the grid by ref. With no handler, the grid gets back
+		/// bFocusCell and bEditCell go back to the grid by ref. With no handler, the grid gets back
 		/// exactly the values it passed in.
 		/// </summary>
-		public void OnFocusCell(short lRow, short lColumn, string strCellInfo, ref bool bReadOnly, ref bool bEatUp, int dwCellType, short lButtonBitmapID, short lButtonBitmapButtonCount, short lButtonWidth, short lButtonHeight)
+		public void OnFocusCell(short row, short col, string cellValue, ref bool bFocusCell, ref bool bEditCell, int HWnd, short x, short y, short CellWidth, short CellHeight)
 		{
 			if (m_OnFocusCellDelegate != null)
 			{
-				m_OnFocusCellDelegate(lRow, lColumn, strCellInfo, ref bReadOnly, ref bEatUp, dwCellType, lButtonBitmapID, lButtonBitmapButtonCount, lButtonWidth, lButtonHeight);
+				m_OnFocusCellDelegate(row, col, cellValue, ref bFocusCell, ref bEditCell, HWnd, x, y, CellWidth, CellHeight);
 			}
 		}
 
-		public void OnFileOpened(string strErxFileName, short lWorksheetCount, string strTemplateFile)
+		public void OnFileOpened(string sFileName, short nErrorNum, string sErrorInfo)
 		{
 			if (m_OnFileOpenedDelegate != null)
 			{
-				m_OnFileOpenedDelegate(strErxFileName, lWorksheetCount, strTemplateFile);
+				m_OnFileOpenedDelegate(sFileName, nErrorNum, sErrorInfo);
 			}
 		}
 
-		public void OnInPlaceButtonClicked(short lRow, short lColumn, string strCellInfo, int dwCellType, short lButtonBitmapID, short lButtonBitmapButtonCount, short lButtonWidth, short lButtonHeight)
+		public void OnInPlaceButtonClicked(short row, short col, string sCellValue, int HWnd, short x, short y, short CellWidth, short CellHeight)
 		{
 			if (m_OnInPlaceButtonClickedDelegate != null)
 			{
-				m_OnInPlaceButtonClickedDelegate(lRow, lColumn, strCellInfo, dwCellType, lButtonBitmapID, lButtonBitmapButtonCount, lButtonWidth, lButtonHeight);
+				m_OnInPlaceButtonClickedDelegate(row, col, sCellValue, HWnd, x, y, CellWidth, CellHeight);
 			}
 		}
 
 		/// <summary>
-		/// bEatUp is the only value sent back to the grid. The key codes and shift state are passed
-		/// in one direction only.
+		/// bEtCellCtrlDisposeKeyDown is the only value sent back to the grid. The key code, repeat
+		/// count and flags are passed in one direction only.
 		/// </summary>
-		public void OnKeyDown(short lKeyCode, short lNumKeyCode, short lShift, ref bool bEatUp)
+		public void OnKeyDown(short nChar, short nRepCnt, short nFlags, ref bool bEtCellCtrlDisposeKeyDown)
 		{
 			if (m_OnKeyDownDelegate != null)
 			{
-				m_OnKeyDownDelegate(lKeyCode, lNumKeyCode, lShift, ref bEatUp);
+				m_OnKeyDownDelegate(nChar, nRepCnt, nFlags, ref bEtCellCtrlDisposeKeyDown);
 			}
 		}
 
-		public void OnExitAliasCellEdit(short lRow, short lColumn, string strNewText, string strCellLink, ref bool bCancel)
+		public void OnExitAliasCellEdit(short row, short col, string AliasName, string sCellValue, ref bool bMoveNextCell)
 		{
 			if (m_OnExitAliasCellEditDelegate != null)
 			{
-				m_OnExitAliasCellEditDelegate(lRow, lColumn, strNewText, strCellLink, ref bCancel);
+				m_OnExitAliasCellEditDelegate(row, col, AliasName, sCellValue, ref bMoveNextCell);
 			}
 		}
 
-		public void OnExitFieldCellEdit(short lRow, short lColumn, string strNewText, string strCellLink, ref bool bCancel)
+		public void OnExitFieldCellEdit(short row, short col, string FieldName, string FieldValue, ref bool bMoveNextCell)
 		{
 			if (m_OnExitFieldCellEditDelegate != null)
 			{
-				m_OnExitFieldCellEditDelegate(lRow, lColumn, strNewText, strCellLink, ref bCancel);
+				m_OnExitFieldCellEditDelegate(row, col, FieldName, FieldValue, ref bMoveNextCell);
 			}
 		}
 
-		public void OnFocusAliasCell(short lRow, short lColumn, string strCellAliasInfo, string strCellInfo, ref bool bReadOnly, ref bool bEatUp, int dwCellType, short lButtonBitmapID, short lButtonBitmapButtonCount, short lButtonWidth, short lButtonHeight)
+		public void OnFocusAliasCell(short row, short col, string AliasName, string cellValue, ref bool bFocusCell, ref bool bEditCell, int HWnd, short x, short y, short CellWidth, short CellHeight)
 		{
 			if (m_OnFocusAliasCellDelegate != null)
 			{
-				m_OnFocusAliasCellDelegate(lRow, lColumn, strCellAliasInfo, strCellInfo, ref bReadOnly, ref bEatUp, dwCellType, lButtonBitmapID, lButtonBitmapButtonCount, lButtonWidth, lButtonHeight);
+				m_OnFocusAliasCellDelegate(row, col, AliasName, cellValue, ref bFocusCell, ref bEditCell, HWnd, x, y, CellWidth, CellHeight);
 			}
 		}
 
 		/// <summary>
-		/// lFieldIndex sits between strCellInfo and bReadOnly here, unlike OnFocusAliasCell. The
+		/// RecordID sits between FieldValue and bFocusCell here, unlike OnFocusAliasCell. The
 		/// delegate must list its arguments in this same order.
 		/// </summary>
-		public void OnFocusFieldCell(short lRow, short lColumn, string strCellFieldInfo, string strCellInfo, short lFieldIndex, ref bool bReadOnly, ref bool bEatUp, int dwCellType, short lButtonBitmapID, short lButtonBitmapButtonCount, short lButtonWidth, short lButtonHeight)
+		public void OnFocusFieldCell(short row, short col, string FieldName, string FieldValue, short RecordID, ref bool bFocusCell, ref bool bEditCell, int HWnd, short x, short y, short CellWidth, short CellHeight)
 		{
 			if (m_OnFocusFieldCellDelegate != null)
 			{
-				m_OnFocusFieldCellDelegate(lRow, lColumn, strCellFieldInfo, strCellInfo, lFieldIndex, ref bReadOnly, ref bEatUp, dwCellType, lButtonBitmapID, lButtonBitmapButtonCount, lButtonWidth, lButtonHeight);
+				m_OnFocusFieldCellDelegate(row, col, FieldName, FieldValue, RecordID, ref bFocusCell, ref bEditCell, HWnd, x, y, CellWidth, CellHeight);
 			}
 		}
 
-		public void OnClickedAliasCellButton(short lRow, short lColumn, string strCellAliasInfo, string strCellInfo, int dwCellType, short lButtonBitmapID, short lButtonBitmapButtonCount, short lButtonWidth, short lButtonHeight)
+		public void OnClickedAliasCellButton(short row, short col, string AliasName, string cellValue, int HWnd, short x, short y, short CellWidth, short CellHeight)
 		{
 			if (m_OnClickedAliasCellButtonDelegate != null)
 			{
-				m_OnClickedAliasCellButtonDelegate(lRow, lColumn, strCellAliasInfo, strCellInfo, dwCellType, lButtonBitmapID, lButtonBitmapButtonCount, lButtonWidth, lButtonHeight);
+				m_OnClickedAliasCellButtonDelegate(row, col, AliasName, cellValue, HWnd, x, y, CellWidth, CellHeight);
 			}
 		}
 
-		public void OnClickedFieldCellButton(short lRow, short lColumn, string strCellFieldInfo, string strCellInfo, short lFieldIndex, int dwCellType, short lButtonBitmapID, short lButtonBitmapButtonCount, short lButtonWidth, short lButtonHeight)
+		public void OnClickedFieldCellButton(short row, short col, string FieldName, string FieldValue, short RecordID, int HWnd, short x, short y, short CellWidth, short CellHeight)
 		{
 			if (m_OnClickedFieldCellButtonDelegate != null)
 			{
-				m_OnClickedFieldCellButtonDelegate(lRow, lColumn, strCellFieldInfo, strCellInfo, lFieldIndex, dwCellType, lButtonBitmapID, lButtonBitmapButtonCount, lButtonWidth, lButtonHeight);
+				m_OnClickedFieldCellButtonDelegate(row, col, FieldName, FieldValue, RecordID, HWnd, x, y, CellWidth, CellHeight);
 			}
 		}
 
-		public void OnImageClicked(short lRow, short lColumn, string strImageID)
+		public void OnImageClicked(short row, short col, string AliasName)
 		{
 			if (m_OnImageClickedDelegate != null)
 			{
-				m_OnImageClickedDelegate(lRow, lColumn, strImageID);
+				m_OnImageClickedDelegate(row, col, AliasName);
 			}
 		}
 
-		public void OnChartClicked(short lRow, short lColumn, string strChartID)
+		public void OnChartClicked(short row, short col, string AliasName)
 		{
 			if (m_OnChartClickedDelegate != null)
 			{
-				m_OnChartClickedDelegate(lRow, lColumn, strChartID);
+				m_OnChartClickedDelegate(row, col, AliasName);
 			}
 		}
 
 		/// <summary>
-		/// Row and column arrive as short, as in every event here, so they range from -32768 to
-		/// 32767.
+		/// nChar, nRepCnt and nFlags arrive as short, as every number here, so they range from
+		/// -32768 to 32767.
 		/// </summary>
-		public void OnKeyDownAliasCell(short lRow, short lColumn, short lKeyCode, string strCellLink, string strCellAliasInfo, ref bool bEatUp)
+		public void OnKeyDownAliasCell(short nChar, short nRepCnt, short nFlags, string AliasName, string sCellValue, ref bool bEtCellCtrlDisposeKeyDown)
 		{
 			if (m_OnKeyDownAliasCellDelegate != null)
 			{
-				m_OnKeyDownAliasCellDelegate(lRow, lColumn, lKeyCode, strCellLink, strCellAliasInfo, ref bEatUp);
+				m_OnKeyDownAliasCellDelegate(nChar, nRepCnt, nFlags, AliasName, sCellValue, ref bEtCellCtrlDisposeKeyDown);
 			}
 		}
 
 		/// <summary>
-		/// bEatUp is the last argument and goes back to the grid by ref, as in OnKeyDownAliasCell.
+		/// bEtCellCtrlDisposeKeyDown is the last argument and goes back to the grid by ref, as in
+		/// OnKeyDownAliasCell.
 		/// </summary>
-		public void OnKeyDownFieldCell(short lRow, short lColumn, short lKeyCode, string strCellLink, string strCellFieldInfo, short lFieldIndex, ref bool bEatUp)
+		public void OnKeyDownFieldCell(short nChar, short nRepCnt, short nFlags, string FieldName, string FieldValue, short RecordID, ref bool bEtCellCtrlDisposeKeyDown)
 		{
 			if (m_OnKeyDownFieldCellDelegate != null)
 			{
-				m_OnKeyDownFieldCellDelegate(lRow, lColumn, lKeyCode, strCellLink, strCellFieldInfo, lFieldIndex, ref bEatUp);
+				m_OnKeyDownFieldCellDelegate(nChar, nRepCnt, nFlags, FieldName, FieldValue, RecordID, ref bEtCellCtrlDisposeKeyDown);
 			}
 		}
 
-		public void OnInComboBoxChanged(short lRow, short lColumn, short lCurSel)
+		public void OnInComboBoxChanged(short nSelectIndex, short nRowCount, short nColCount)
 		{
 			if (m_OnInComboBoxChangedDelegate != null)
 			{
-				m_OnInComboBoxChangedDelegate(lRow, lColumn, lCurSel);
+				m_OnInComboBoxChangedDelegate(nSelectIndex, nRowCount, nColCount);
 			}
 		}
 
-		public void OnDblClick(short lRow, short lColumn)
+		public void OnDblClick(short row, short col)
 		{
 			if (m_OnDblClickDelegate != null)
 			{
-				m_OnDblClickDelegate(lRow, lColumn);
+				m_OnDblClickDelegate(row, col);
 			}
 		}
 
-		public void OnClick(short lRow, short lColumn)
+		public void OnClick(short row, short col)
 		{
 			if (m_OnClickDelegate != null)
 			{
-				m_OnClickDelegate(lRow, lColumn);
+				m_OnClickDelegate(row, col);
 			}
 		}
 
 		/// <summary>
-		/// lMsgPos is the only int in this signature. Every other number is a short.
+		/// HWnd is the only int in this signature. Every other number is a short.
 		/// </summary>
-		public void OnContextMenu(short lRow, short lColumn, int lMsgPos, short lRetCode, short lCommandNo)
+		public void OnContextMenu(short row, short col, int HWnd, short x, short y)
 		{
 			if (m_OnContextMenuDelegate != null)
 			{
-				m_OnContextMenuDelegate(lRow, lColumn, lMsgPos, lRetCode, lCommandNo);
+				m_OnContextMenuDelegate(row, col, HWnd, x, y);
 			}
 		}
 
@@ -244,11 +245,11 @@ namespace ETCELLLib
 		/// All three values only come in from the grid. This event has no ref argument, so a
 		/// handler cannot send anything back.
 		/// </summary>
-		public void OnAfterETComplete(short lMsgId, short lReturnCode, short lIntVal)
+		public void OnAfterETComplete(short nETFirstRow, short nETLastRow, short nETCount)
 		{
 			if (m_OnAfterETCompleteDelegate != null)
 			{
-				m_OnAfterETCompleteDelegate(lMsgId, lReturnCode, lIntVal);
+				m_OnAfterETCompleteDelegate(nETFirstRow, nETLastRow, nETCount);
 			}
 		}
 
