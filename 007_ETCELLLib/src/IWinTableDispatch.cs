@@ -5,14 +5,14 @@ namespace ETCELLLib
 {
     /// <summary>
     /// Dispatch interface of the table control, bound through a runtime callable wrapper.
-    /// InterfaceType(2) marks it IDispatch-only, so each call runs through IDispatch::Invoke with
+    /// InterfaceIsIDispatch marks it IDispatch-only, so each call runs through IDispatch::Invoke with
     /// the member's DispId. Declaration order and vtable layout do not matter, but every DispId
     /// must match the control's type library exactly. Renaming a C# method is harmless, while
     /// changing a DispId silently calls a different member or fails at call time.
     /// </summary>
     [Guid("2F931973-789C-47AF-BEF3-749028AAE4BE")]
-    [InterfaceType(2)]
-    [TypeLibType(4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IWinTableDispatch
     {
@@ -98,8 +98,8 @@ namespace ETCELLLib
 
         /// <summary>
         /// The nRow and nCol arguments are passed by value as shorts, alongside two BSTR paths.
-        /// Swapping the argument order compiles, because both overloads take strings first, but the
-        /// control then reads the wrong cell.
+        /// Swapping nRow and nCol compiles, because both are shorts, but the control then reads the
+        /// wrong cell.
         /// </summary>
         [DispId(45)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
