@@ -53,29 +53,29 @@ namespace ETCELLLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null; 
             // Guid(byte[]) needs exactly 16 bytes. These bytes name the outgoing event interface
             // requested from the container and must stay unchanged.
-            System.Guid guid_Renamed = new System.Guid(new System.Byte[]{ 
-                (byte)0x1b, 
-                (byte)0x7a, 
-                (byte)0xed, 
-                (byte)0xbe, 
-                (byte)0xa, 
-                (byte)0xbc, 
-                (byte)0x76, 
-                (byte)0x40, 
-                (byte)0x8f, 
-                (byte)0xa3, 
-                (byte)0x17, 
-                (byte)0xe0, 
-                (byte)0x67, 
-                (byte)0xb6, 
-                (byte)0x28, 
-                (byte)0x3f 
+            System.Guid guid = new System.Guid(new System.Byte[]{ 
+                0x1b, 
+                0x7a, 
+                0xed, 
+                0xbe, 
+                0xa, 
+                0xbc, 
+                0x76, 
+                0x40, 
+                0x8f, 
+                0xa3, 
+                0x17, 
+                0xe0, 
+                0x67, 
+                0xb6, 
+                0x28, 
+                0x3f 
             }); 
 
             // If this lookup throws, neither field below is set, and the next add tries Init
             // again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid_Renamed, out pCP); 
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP; 
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP); 
+            m_ConnectionPoint = pCP; 
             // The helper list is created only here, so it is non-null exactly while a connection
             // point is held.
             m_aEventSinkHelpers = new System.Collections.ArrayList(); 
@@ -147,7 +147,7 @@ namespace ETCELLLib {
                     // Helpers created for other events leave this field null and are skipped.
                     // Delegate equality compares method and target, so a separately created
                     // delegate for the same method and object still matches.
-                    if (helper.m_OnExitEditDelegate != null && (helper.m_OnExitEditDelegate.Equals(h) == true))
+                    if (helper.m_OnExitEditDelegate != null && helper.m_OnExitEditDelegate.Equals(h))
                     { 
                         // The helper leaves the list before Unadvise is called. If Unadvise
                         // throws, the helper is no longer tracked while the connection point is
@@ -221,7 +221,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnFocusCellDelegate != null && (helper.m_OnFocusCellDelegate.Equals(h) == true))
+                    if (helper.m_OnFocusCellDelegate != null && helper.m_OnFocusCellDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -282,7 +282,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnFileOpenedDelegate != null && (helper.m_OnFileOpenedDelegate.Equals(h) == true))
+                    if (helper.m_OnFileOpenedDelegate != null && helper.m_OnFileOpenedDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -343,7 +343,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnInPlaceButtonClickedDelegate != null && (helper.m_OnInPlaceButtonClickedDelegate.Equals(h) == true))
+                    if (helper.m_OnInPlaceButtonClickedDelegate != null && helper.m_OnInPlaceButtonClickedDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -404,7 +404,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnKeyDownDelegate != null && (helper.m_OnKeyDownDelegate.Equals(h) == true))
+                    if (helper.m_OnKeyDownDelegate != null && helper.m_OnKeyDownDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -465,7 +465,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnExitAliasCellEditDelegate != null && (helper.m_OnExitAliasCellEditDelegate.Equals(h) == true))
+                    if (helper.m_OnExitAliasCellEditDelegate != null && helper.m_OnExitAliasCellEditDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -526,7 +526,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnExitFieldCellEditDelegate != null && (helper.m_OnExitFieldCellEditDelegate.Equals(h) == true))
+                    if (helper.m_OnExitFieldCellEditDelegate != null && helper.m_OnExitFieldCellEditDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -587,7 +587,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnFocusAliasCellDelegate != null && (helper.m_OnFocusAliasCellDelegate.Equals(h) == true))
+                    if (helper.m_OnFocusAliasCellDelegate != null && helper.m_OnFocusAliasCellDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -648,7 +648,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnFocusFieldCellDelegate != null && (helper.m_OnFocusFieldCellDelegate.Equals(h) == true))
+                    if (helper.m_OnFocusFieldCellDelegate != null && helper.m_OnFocusFieldCellDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -709,7 +709,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnClickedAliasCellButtonDelegate != null && (helper.m_OnClickedAliasCellButtonDelegate.Equals(h) == true))
+                    if (helper.m_OnClickedAliasCellButtonDelegate != null && helper.m_OnClickedAliasCellButtonDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -770,7 +770,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnClickedFieldCellButtonDelegate != null && (helper.m_OnClickedFieldCellButtonDelegate.Equals(h) == true))
+                    if (helper.m_OnClickedFieldCellButtonDelegate != null && helper.m_OnClickedFieldCellButtonDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -831,7 +831,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnImageClickedDelegate != null && (helper.m_OnImageClickedDelegate.Equals(h) == true))
+                    if (helper.m_OnImageClickedDelegate != null && helper.m_OnImageClickedDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -892,7 +892,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnChartClickedDelegate != null && (helper.m_OnChartClickedDelegate.Equals(h) == true))
+                    if (helper.m_OnChartClickedDelegate != null && helper.m_OnChartClickedDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -953,7 +953,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnKeyDownAliasCellDelegate != null && (helper.m_OnKeyDownAliasCellDelegate.Equals(h) == true))
+                    if (helper.m_OnKeyDownAliasCellDelegate != null && helper.m_OnKeyDownAliasCellDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -1014,7 +1014,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnKeyDownFieldCellDelegate != null && (helper.m_OnKeyDownFieldCellDelegate.Equals(h) == true))
+                    if (helper.m_OnKeyDownFieldCellDelegate != null && helper.m_OnKeyDownFieldCellDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -1075,7 +1075,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnInComboBoxChangedDelegate != null && (helper.m_OnInComboBoxChangedDelegate.Equals(h) == true))
+                    if (helper.m_OnInComboBoxChangedDelegate != null && helper.m_OnInComboBoxChangedDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -1136,7 +1136,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnDblClickDelegate != null && (helper.m_OnDblClickDelegate.Equals(h) == true))
+                    if (helper.m_OnDblClickDelegate != null && helper.m_OnDblClickDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -1197,7 +1197,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnClickDelegate != null && (helper.m_OnClickDelegate.Equals(h) == true))
+                    if (helper.m_OnClickDelegate != null && helper.m_OnClickDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -1258,7 +1258,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnContextMenuDelegate != null && (helper.m_OnContextMenuDelegate.Equals(h) == true))
+                    if (helper.m_OnContextMenuDelegate != null && helper.m_OnContextMenuDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
@@ -1319,7 +1319,7 @@ namespace ETCELLLib {
                 for (int index = 0; index < count; index++)
                 { 
                     ETCELLLib._DEtCellEvents_SinkHelper helper = (ETCELLLib._DEtCellEvents_SinkHelper) m_aEventSinkHelpers[index]; 
-                    if (helper.m_OnAfterETCompleteDelegate != null && (helper.m_OnAfterETCompleteDelegate.Equals(h) == true))
+                    if (helper.m_OnAfterETCompleteDelegate != null && helper.m_OnAfterETCompleteDelegate.Equals(h))
                     { 
                         m_aEventSinkHelpers.RemoveAt(index); 
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie); 
