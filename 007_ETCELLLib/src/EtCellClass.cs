@@ -105,7 +105,7 @@ namespace ETCELLLib
         /// <summary>
         /// Both coordinates are in/out refs. The caller's initial values are marshalled in and
         /// overwritten on return. Read them only after checking the bool result, because on a false
-        /// return the shown code gives no rule about what they hold.
+        /// return nothing says what they hold.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x4e)]

@@ -57,7 +57,8 @@ namespace ETCELLLib
 		public _DEtCellEvents_OnAfterETCompleteEventHandler m_OnAfterETCompleteDelegate;
 
 		/// <summary>
-		/// Set to 0 in the constructor. No member of this class reads or changes it after that.
+		/// Connection-point cookie for this sink. It starts at 0, and the value the event provider
+		/// stores here after Advise identifies the connection to undo.
 		/// </summary>
 		public int m_dwCookie;
 
