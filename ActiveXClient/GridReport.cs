@@ -28,7 +28,7 @@ namespace ActiveXClient
         /// </summary>
         grproLib.GridppReport Report = new grproLib.GridppReport();
         /// <summary>
-        /// 创建报表对象
+        /// 创建子报表对象
         /// </summary>
         grproLib.GridppReport SubReportOne = new grproLib.GridppReport();
 
