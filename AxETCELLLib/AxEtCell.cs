@@ -1098,7 +1098,8 @@ namespace AxETCELLLib {
         }
         
         /// <summary>
-        /// Key event scoped to field cells, with field name and row added to the key data.
+        /// Key event scoped to field cells, with field name, field value and record ID added to the
+        /// key data.
         /// </summary>
         public event _DEtCellEvents_OnKeyDownFieldCellEventHandler OnKeyDownFieldCell {
             add {
